@@ -47,7 +47,7 @@ namespace GMap.NET.MapProviders
             return null;
         }
 
-        public MapRoute GetRoute(PointLatLng start, PointLatLng end, bool avoidHighways, bool walkingMode, int Zoom)
+        public MapRoute GetRoute(PointLatLng start, PointLatLng end, bool avoidHighways, bool walkingMode, int zoom)
         {
             return new MapRoute(new[] { start, end });
         }
