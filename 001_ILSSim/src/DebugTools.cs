@@ -76,7 +76,7 @@ namespace ILS_Sim
         private void buttonEinsatz_Click(object sender, EventArgs e)
         {
 
-            Objects.Keyword Stichwort = FensterInstanzen.getMain().getKeyword(0);
+            StichwortNeu Stichwort = FensterInstanzen.getMain().getKeyword(0);
             // A fixed test incident built from keyword index 0 and placeholder location strings,
             // with a fresh ID from the main form.
             Emergency emergency = new Objects.Emergency(FensterInstanzen.getMain().GetEinsatzID(), new EmergencyCall(), null, new EmergencyLocation("test", "test", "test", "test", "test"), null, "2", DateTime.Now, false, false, false, false, false, false, false, Stichwort, false, "1", "2", "3", null, null, "4", "5", null, 2);

@@ -291,7 +291,7 @@ namespace ILS_Sim
         {
             if (this.labelStatus.InvokeRequired)
             {
-                this.labelStatus.Invoke(new Action(() => { this.labelStatus.Text = Convert.ToString(_text); }));
+                this.labelStatus.Invoke(new System.Action(() => { this.labelStatus.Text = Convert.ToString(_text); }));
             }
             else
             {
@@ -307,7 +307,7 @@ namespace ILS_Sim
         {
             if (this.labelStatus.InvokeRequired)
             {
-                this.labelZeit.Invoke(new Action(() => { this.labelZeit.Text = DateTime.Now.ToLongTimeString(); }));
+                this.labelZeit.Invoke(new System.Action(() => { this.labelZeit.Text = DateTime.Now.ToLongTimeString(); }));
             }
             else
             {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Timers;
 using ILS_Sim.Objects;
-using ILS_Sim.helper;
 
 namespace ILS_Sim
 {

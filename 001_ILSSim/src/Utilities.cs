@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using GMap.NET;
-using GMap.NET.MapProviders;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
 using ILS_Sim.Objects;
 using System.Speech.Recognition;
 
@@ -119,7 +115,7 @@ namespace ILS_Sim
         public static string getMedicalFeedbackMessage(Patient p, Hospital ho, bool escord)
         {
             string gender = "";
-            if (p.Gender == Patient.Genders.Male)
+            if (p.Gender == Patient.GenderTypes.MEN)
                 gender = "männlich";
             else
                 gender = "weiblich";

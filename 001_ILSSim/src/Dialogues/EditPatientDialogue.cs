@@ -1,5 +1,3 @@
-using ILS_Sim.Functions;
-using ILS_Sim.Language;
 using ILS_Sim.Objects;
 using System;
 using System.ComponentModel;

@@ -1,5 +1,4 @@
 using ILS_Sim.Objects;
-using ILS_Sim.Programm;
 using System;
 using System.Windows.Forms;
 

@@ -1,13 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ILS_Sim.Objects.Singletons;
 using System.Windows.Forms;
-using GMap.NET;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
 using System.Drawing;
-using ILS_Sim.Tools;
 
 namespace ILS_Sim.Objects
 {

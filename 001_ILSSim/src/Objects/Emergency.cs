@@ -1,6 +1,3 @@
-using GMap.NET;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -11,17 +8,11 @@ using static System.Windows.Forms.VisualStyles.VisualStyleElement.TrackBar;
 using System.Runtime.Remoting.Messaging;
 using ILS_Sim.Properties;
 using System.Drawing.Drawing2D;
-using GMap.NET.MapProviders;
 using System.Threading;
 using static System.Windows.Forms.LinkLabel;
-using static System.Windows.Forms.Design.AxImporter;
 using System.Data.SqlClient;
 using Microsoft.Win32;
 using static ILS_Sim.Objects.Vehicle;
-using GMap.NET.WindowsForms.ToolTips;
-using System.Data.Entity.Infrastructure;
-using ILS_Sim.Objects.FunkHandheld;
-using ILS_Sim.Objects.EAO;
 using System.Timers;
 using Newtonsoft.Json.Linq;
 
@@ -36,7 +27,7 @@ namespace ILS_Sim.Objects
     {
 
         public List<ListViewItem> Items { get; set; }
-        public Actions.Action[] Actions { get; set; }
+        public Action[] Actions { get; set; }
         public Patient[] Injured { get; }
         public bool Police { get; set; }
         public bool MunicipalWorks { get; set; }
@@ -179,7 +170,7 @@ namespace ILS_Sim.Objects
             bool monday, bool tuesday, bool wednesday, bool thursday, bool friday, bool saturday, bool sunday, 
             StichwortNeu keyword, bool special, String diagnose, String hint, String feedback,
             ListView.ListViewItemCollection items, Patient[] injured,
-            String reviser, String reciever, Actions.Action[] actions, int eTime)
+            String reviser, String reciever, Action[] actions, int eTime)
         {
             Alarmed = false;
             this.Call = call;

@@ -1,9 +1,4 @@
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
 using System;
-using ILS_Sim.Properties;
-using GMap.NET;
-using ILS_Sim.Objects.Actions;
 
 namespace ILS_Sim.Objects
 {

@@ -1,8 +1,3 @@
-using GMap.NET;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
-using ILS_Sim.Forms;
-using ILS_Sim.Voip;
 using System;
 using System.Collections.Generic;
 using System.Media;

@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GMap.NET;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
 using ILS_Sim.Objects;
 
 namespace ILS_Sim.Objects

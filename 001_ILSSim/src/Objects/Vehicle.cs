@@ -1,19 +1,13 @@
-using ILS_Sim.Objects.Actions;
 using ILS_Sim.Properties;
 using GMap.NET;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using ILS_Sim.Objects.FunkHandheld;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.Window;
 using System.Data.SqlClient;
 using Microsoft.Win32;
-using static GMap.NET.Entity.OpenStreetMapRouteEntity;
-using GMap.NET.WindowsForms.ToolTips;
 using System.IO.Compression;
 using Newtonsoft.Json.Linq;
 using System.CodeDom;
@@ -56,7 +50,7 @@ namespace ILS_Sim.Objects
         private int leadershipWeight;
         private String markerIcon;
         private String alarmActionString;
-        private Actions.Action alarmAction;
+        private Action alarmAction;
         private bool fms;
         private bool gps;
         private string channelString;
@@ -134,6 +128,13 @@ namespace ILS_Sim.Objects
             FR, KTW, NKTW, RTW, NEF, ITW, RTH, ITH, SRTW, RDSonstige, Undefined
 
 
+        }
+        /// <summary>
+        /// FMS status numbers the emergency processes set and compare with Status.
+        /// </summary>
+        public static class Statuses
+        {
+            public const int Free = 1, Returning = 2, Marching = 3, OperationLocal = 4, PostAlertion = 5, OperationTransport = 7;
         }
         private Dictionary<int, Tuple<int,int>> occupationTime;
         private string upperCategoryString;
@@ -355,7 +356,7 @@ namespace ILS_Sim.Objects
 
             }
         }
-        public Actions.Action AlarmAction
+        public Action AlarmAction
         {
             get
             {

@@ -2,7 +2,7 @@ namespace ILS_Sim {
     /// <summary>
     /// Only the ID is set, through Init; the constructor leaves every field at its default.
     /// </summary>
-    public class Einsatzart {
+    public class EmergencyType {
         private string name;
         private string stwb;
         private string stwr;
@@ -13,7 +13,7 @@ namespace ILS_Sim {
         private int id;
         private string[] aaozusatz;
 
-        public Einsatzart(string _name, string _stwb, string _stwr, string _stwth, string _stws, bool _sonder, bool _pol, string _aaoZusatz) {
+        public EmergencyType(string _name, string _stwb, string _stwr, string _stwth, string _stws, bool _sonder, bool _pol, string _aaoZusatz) {
 
         }
 
