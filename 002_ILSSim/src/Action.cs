@@ -1,4 +1,3 @@
-using GMap.NET.MapProviders;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using InstanzElemente;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

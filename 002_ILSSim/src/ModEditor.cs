@@ -1,4 +1,3 @@
-using ILS_Sim.ZuordnungenSimStart;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -6,6 +5,8 @@ using System.IO;
 using System.IO.Compression;
 using System.Windows.Forms;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using JsonDatabase;
 using GMap.NET.MapProviders;
 using GMap.NET;
 using System.Linq;
@@ -502,6 +503,84 @@ namespace ILS_Sim
                     reader.Close();
                 }
             }
+        }
+
+        /// <summary>
+        /// Reads data.json of the package in the order Save writes it: districts, streets,
+        /// stations, vehicles, POIs, actions, keywords, hospitals. Each object goes to its list and
+        /// table through the same Add method as a new one, once the links its table row shows are
+        /// resolved. The links to objects loaded later (surrounding stations, alarm actions, the
+        /// streets' stations, hospitals and actions) are resolved when all lists are filled, as
+        /// after an import. The id counters are raised to the highest loaded id.
+        /// </summary>
+        private void LoadContent()
+        {
+            JDatabase database;
+            using (ZipArchive archive = ZipFile.OpenRead(mPath))
+            {
+                database = new JDatabase(archive.Entries.First(entry => entry.FullName.Contains("data.json")).Open());
+            }
+            foreach (JObject o in database.GetList(0))
+            {
+                AddDistrict(o.ToObject<District>(), false);
+            }
+            foreach (JObject o in database.GetList(1))
+            {
+                Street street = o.ToObject<Street>();
+                street.District = getDistrict(street.DistrictId);
+                AddStreet(street, false);
+            }
+            foreach (JObject o in database.GetList(2))
+            {
+                Station station = o.ToObject<Station>();
+                station.Street = getStrasse(Convert.ToInt32(station.StreetID));
+                AddStandort(station, false);
+            }
+            foreach (JObject o in database.GetList(7))
+            {
+                Hospital hospital = o.ToObject<Hospital>();
+                hospital.Init();
+                AddKrankenhaus(hospital, false);
+            }
+            foreach (JObject o in database.GetList(4))
+            {
+                POI poi = o.ToObject<POI>();
+                poi.init();
+                AddObjekt(poi, false);
+            }
+            foreach (JObject o in database.GetList(3))
+            {
+                Vehicle vehicle = o.ToObject<Vehicle>();
+                vehicle.init();
+                AddVehicle(vehicle, false);
+            }
+            foreach (JObject o in database.GetList(6))
+            {
+                Keywords.Add(o.ToObject<StichwortNeu>());
+            }
+            List<Action> actions = new List<Action>();
+            foreach (JObject o in database.GetList(5))
+            {
+                Action action = o.ToObject<Action>();
+                action.init();
+                actions.Add(action);
+            }
+            foreach (Station s in Stations)
+            {
+                s.init();
+            }
+            setActions(actions);
+
+            District.mDistrictIndexCounter = Math.Max(District.mDistrictIndexCounter, Districts.Select(d => d.ID).DefaultIfEmpty().Max());
+            Street.mStreetIndexCounter = Math.Max(Street.mStreetIndexCounter, Streets.Select(s => s.Id).DefaultIfEmpty().Max());
+            Station.mStationIndexCounter = Math.Max(Station.mStationIndexCounter, Stations.Select(s => s.Id).DefaultIfEmpty().Max());
+            Vehicle.mVehicleIndexCounter = Math.Max(Vehicle.mVehicleIndexCounter, Vehicles.Select(v => v.ID).DefaultIfEmpty().Max());
+            POI.mPOIIndexCounter = Math.Max(POI.mPOIIndexCounter, POIs.Select(p => p.Id).DefaultIfEmpty().Max());
+            Action.mActionIndexCounter = Math.Max(Action.mActionIndexCounter, Actions.Select(a => a.Id).DefaultIfEmpty().Max());
+            Stichwort.mKeywordIndexCounter = Math.Max(Stichwort.mKeywordIndexCounter, Keywords.Select(k => k.ID).DefaultIfEmpty().Max());
+            Hospital.mHospitalIndexCounter = Math.Max(Hospital.mHospitalIndexCounter, Hospitals.Select(h => h.Id).DefaultIfEmpty().Max());
+            // The Add methods mark the package as changed; a package just opened is not.
+            mSaveNeeded = false;
         }
 
         /// <summary>
@@ -1362,6 +1441,7 @@ namespace ILS_Sim
                 Array.Sort<double, String>(routeStat, routeString);
                 this.Streets[i].HospitalString = routeString;
             }
+            pv.Close();
         }
 
         /// <summary>

@@ -94,7 +94,7 @@ namespace ILS_Sim.Dialoge
             // keyword. The dictionary is only read here, so iterating its keys is allowed.
             foreach (Tuple<District, StichwortNeu> key in assignment.Keys)
             {
-                List<Street> streets = FensterInstanzen.getEditor().getStreetsByDistrict(key.Item1);
+                Street[] streets = FensterInstanzen.getEditor().getStreetsByDistrict(key.Item1);
                 foreach(Street s in streets)
                 {
                     foreach(Action a in assignment[key])
