@@ -68,60 +68,70 @@ namespace ILS_Sim
             this.freiAufFunkToolStripMenuItem.Name = "freiAufFunkToolStripMenuItem";
             this.freiAufFunkToolStripMenuItem.Size = new System.Drawing.Size(207, 22);
             this.freiAufFunkToolStripMenuItem.Text = "1  Frei auf Funk";
+            this.freiAufFunkToolStripMenuItem.Click += new System.EventHandler(this.freiAufFunkToolStripMenuItem_Click);
             // 
             // freiAufWacheToolStripMenuItem
             // 
             this.freiAufWacheToolStripMenuItem.Name = "freiAufWacheToolStripMenuItem";
             this.freiAufWacheToolStripMenuItem.Size = new System.Drawing.Size(207, 22);
             this.freiAufWacheToolStripMenuItem.Text = "2  Frei auf Wache";
+            this.freiAufWacheToolStripMenuItem.Click += new System.EventHandler(this.freiAufWacheToolStripMenuItem_Click);
             // 
             // einsatzÜbernommenToolStripMenuItem
             // 
             this.einsatzÜbernommenToolStripMenuItem.Name = "einsatzÜbernommenToolStripMenuItem";
             this.einsatzÜbernommenToolStripMenuItem.Size = new System.Drawing.Size(207, 22);
             this.einsatzÜbernommenToolStripMenuItem.Text = "3  Einsatz übernommen";
+            this.einsatzÜbernommenToolStripMenuItem.Click += new System.EventHandler(this.einsatzÜbernommenToolStripMenuItem_Click);
             // 
             // einsatzstelleAnToolStripMenuItem
             // 
             this.einsatzstelleAnToolStripMenuItem.Name = "einsatzstelleAnToolStripMenuItem";
             this.einsatzstelleAnToolStripMenuItem.Size = new System.Drawing.Size(207, 22);
             this.einsatzstelleAnToolStripMenuItem.Text = "4  Einsatzstelle an";
+            this.einsatzstelleAnToolStripMenuItem.Click += new System.EventHandler(this.einsatzstelleAnToolStripMenuItem_Click);
             // 
             // sprechwunschToolStripMenuItem
             // 
             this.sprechwunschToolStripMenuItem.Name = "sprechwunschToolStripMenuItem";
             this.sprechwunschToolStripMenuItem.Size = new System.Drawing.Size(207, 22);
             this.sprechwunschToolStripMenuItem.Text = "5  Sprechwunsch";
+            this.sprechwunschToolStripMenuItem.Click += new System.EventHandler(this.sprechwunschToolStripMenuItem_Click);
             // 
             // nichtEinsatzbereitToolStripMenuItem
             // 
             this.nichtEinsatzbereitToolStripMenuItem.Name = "nichtEinsatzbereitToolStripMenuItem";
             this.nichtEinsatzbereitToolStripMenuItem.Size = new System.Drawing.Size(207, 22);
             this.nichtEinsatzbereitToolStripMenuItem.Text = "6  Nicht einsatzbereit";
+            this.nichtEinsatzbereitToolStripMenuItem.Click += new System.EventHandler(this.nichtEinsatzbereitToolStripMenuItem_Click);
             // 
             // patientAufgenommenToolStripMenuItem
             // 
             this.patientAufgenommenToolStripMenuItem.Name = "patientAufgenommenToolStripMenuItem";
             this.patientAufgenommenToolStripMenuItem.Size = new System.Drawing.Size(207, 22);
             this.patientAufgenommenToolStripMenuItem.Text = "7  Patient aufgenommen";
+            this.patientAufgenommenToolStripMenuItem.Click += new System.EventHandler(this.patientAufgenommenToolStripMenuItem_Click);
             // 
             // anKHAngekommenToolStripMenuItem
             // 
             this.anKHAngekommenToolStripMenuItem.Name = "anKHAngekommenToolStripMenuItem";
             this.anKHAngekommenToolStripMenuItem.Size = new System.Drawing.Size(207, 22);
             this.anKHAngekommenToolStripMenuItem.Text = "8  An Khs angekommen";
+            this.anKHAngekommenToolStripMenuItem.Click += new System.EventHandler(this.anKHAngekommenToolStripMenuItem_Click);
             // 
             // toolStripMenuItem2
             // 
             this.toolStripMenuItem2.Name = "toolStripMenuItem2";
             this.toolStripMenuItem2.Size = new System.Drawing.Size(207, 22);
             this.toolStripMenuItem2.Text = "9  Notarzt aufgenommen";
+            this.toolStripMenuItem2.Click += new System.EventHandler(this.toolStripMenuItem2_Click);
             // 
             // notrufToolStripMenuItem
             // 
             this.notrufToolStripMenuItem.Name = "notrufToolStripMenuItem";
             this.notrufToolStripMenuItem.Size = new System.Drawing.Size(207, 22);
             this.notrufToolStripMenuItem.Text = "0  Notruf";
+            this.notrufToolStripMenuItem.Click += new System.EventHandler(this.notrufToolStripMenuItem_Click);
             // 
             // telegrammeToolStripMenuItem
             // 
@@ -149,6 +159,7 @@ namespace ILS_Sim
             // 
             // labelFunkrufname
             // 
+            this.labelFunkrufname.ContextMenuStrip = this.contextMenuStrip;
             this.labelFunkrufname.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.labelFunkrufname.Location = new System.Drawing.Point(-3, 0);
             this.labelFunkrufname.Name = "labelFunkrufname";
