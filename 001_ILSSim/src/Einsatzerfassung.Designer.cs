@@ -857,6 +857,7 @@ namespace ILS_Sim
             this.buttonPatienten.TabStop = false;
             this.buttonPatienten.Text = "Patienten";
             this.buttonPatienten.UseVisualStyleBackColor = true;
+            this.buttonPatienten.Click += new System.EventHandler(this.buttonPatienten_Click);
             // 
             // labelPatVorname
             // 

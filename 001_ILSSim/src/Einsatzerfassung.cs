@@ -1651,6 +1651,15 @@ namespace ILS_Sim
             Emergency.SpecialRights = checkBoxSonder.Checked;
         }
 
+        /// <summary>
+        /// Opens the patient list of the incident in the capture.
+        /// </summary>
+        private void buttonPatienten_Click(object sender, EventArgs e)
+        {
+            Dialogues.EditPatientsDialogue dialogue = new Dialogues.EditPatientsDialogue(einsatz);
+            dialogue.Show();
+        }
+
         private void buttonAddEntry_Click(object sender, EventArgs e)
         {
             CreateMeldung(textBoxBemerkung.Text, "Einsatz");

@@ -420,6 +420,7 @@ namespace ILS_Sim.Dialogues
             this.Text = "Strasse suchen";
             base.TopMost = true;
             base.Load += new EventHandler(this.SearchDialogue_Load);
+            base.Click += new EventHandler(this.SearchDialogue_Click);
             base.ResumeLayout(false);
             base.PerformLayout();
         }
