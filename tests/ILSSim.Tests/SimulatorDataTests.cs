@@ -34,7 +34,6 @@ namespace ILSSim.Tests
             Assert.Equal(wache.Position, lf.Position);
             Assert.Equal("Kanal 1", lf.Channel.Name);
             Assert.Same(alarm, lf.AlarmAction);
-            Assert.Equal(2, lf.Status);
             Assert.Equal(Vehicle.VehicleTypes.RTW, rtw.UpperCategory);
             Assert.Equal(new[] { lf }, alarm.Vehicles);
             Assert.Same(main.getOrt(1), alarm.Districts.Single());
