@@ -203,6 +203,7 @@ namespace ILS_Sim.Dialoge
 			// 
 			this.numericUpDownX.Location = new System.Drawing.Point(240, 185);
 			this.numericUpDownX.Name = "numericUpDownX";
+			this.numericUpDownX.ReadOnly = true;
 			this.numericUpDownX.Size = new System.Drawing.Size(50, 20);
 			this.numericUpDownX.TabIndex = 10;
 			// 
@@ -219,6 +220,7 @@ namespace ILS_Sim.Dialoge
 			// 
 			this.numericUpDownY.Location = new System.Drawing.Point(345, 185);
 			this.numericUpDownY.Name = "numericUpDownY";
+			this.numericUpDownY.ReadOnly = true;
 			this.numericUpDownY.Size = new System.Drawing.Size(50, 20);
 			this.numericUpDownY.TabIndex = 12;
 			// 
