@@ -1061,6 +1061,12 @@ namespace ILS_Sim
             {
                 FensterInstanzen.getKarte().Show();
                 KarteDragged = true;
+                // The markers move to the map window, as when the tab is detached by hand.
+                while (objects.Markers.Count > 0) {
+                    GMapMarker gm = objects.Markers[0];
+                    objects.Markers.Remove(gm);
+                    FensterInstanzen.getKarte().AddMarker(gm);
+                }
                 FensterInstanzen.getKarte().Location = new System.Drawing.Point(Properties.Settings.Default.MapXLoc, Properties.Settings.Default.MapYLoc);
                 FensterInstanzen.getKarte().Size = new System.Drawing.Size(Properties.Settings.Default.MapXSize, Properties.Settings.Default.MapYSize);
                 if (Properties.Settings.Default.MapMaximized)
