@@ -5,7 +5,7 @@ using ILS_Sim.Objects;
 namespace ILS_Sim.Dialogues
 {
     /// <summary>
-    /// Ziffernblock - die gewählten Ziffern werden über die passende Leitung der Telefonebenen angerufen.
+    /// Ziffernblock - die gewählte Nummer wird als Anruf beim Krankenhaus oder bei der Polizei über deren Leitung angerufen.
     /// </summary>
     public partial class NumericalBlockDialogue : Form
     {
@@ -25,18 +25,23 @@ namespace ILS_Sim.Dialogues
         }
 
         /// <summary>
-        /// The number picks its line through GetEbenenitem, where "1" is the hospital and "2" the
-        /// police line. The pad stays open, because the main screen creates it only once.
+        /// Dials the number as a call of the chosen kind. The line is the telephone layer entry
+        /// GetEbenenitem gives for the kind's number (1 hospital, 2 police). The pad stays open,
+        /// because the main screen creates it only once.
         /// </summary>
         private void buttonWaehlen_Click(object sender, EventArgs e)
         {
-            EbenenItem item = FensterInstanzen.getMain().GetEbenenitem(textBoxNummer.Text);
-            if (item == null)
+            if (textBoxNummer.Text.Length == 0)
             {
-                MessageBox.ShowInformation("Unter der Nummer " + textBoxNummer.Text + " ist kein Anschluss vorhanden.");
                 return;
             }
-            CallType type = item.Text == "Polizei" ? CallType.PoliceCall : CallType.HospitalCall;
+            CallType type = radioButtonPolizei.Checked ? CallType.PoliceCall : CallType.HospitalCall;
+            EbenenItem item = FensterInstanzen.getMain().GetEbenenitem(((int)type).ToString());
+            if (item == null)
+            {
+                MessageBox.ShowInformation("Für " + (radioButtonPolizei.Checked ? "die Polizei" : "das Krankenhaus") + " ist keine Leitung vorhanden.");
+                return;
+            }
             if (!FensterInstanzen.getMain().CallNumber(textBoxNummer.Text, item, type))
             {
                 MessageBox.ShowInformation("Es sind keine zwei Anrufe gleichzeitig möglich.");
