@@ -449,15 +449,15 @@ namespace ILS_Sim
                 {
                     zusatzbeladungview[i] = false;
                 }
-                foreach (ListViewItem item in listViewProtokoll.Items)
+                foreach (ListViewItem item in listViewProtokoll.Items.Cast<ListViewItem>().ToArray())
                 {
                     listViewProtokoll.Items.Remove(item);
                 }
-                foreach (ListViewItem item in listViewRessourcen.Items)
+                foreach (ListViewItem item in listViewRessourcen.Items.Cast<ListViewItem>().ToArray())
                 {
                     listViewRessourcen.Items.Remove(item);
                 }
-                foreach (ListViewItem item in listViewMaßnahmen.Items)
+                foreach (ListViewItem item in listViewMaßnahmen.Items.Cast<ListViewItem>().ToArray())
                 {
                     listViewMaßnahmen.Items.Remove(item);
                 }
@@ -502,7 +502,7 @@ namespace ILS_Sim
         private void UpdateDocumentation()
         {
             //Nachricht in ListView schreiben
-            foreach (ListViewItem l in listViewProtokoll.Items)
+            foreach (ListViewItem l in listViewProtokoll.Items.Cast<ListViewItem>().ToArray())
             {
                 listViewProtokoll.Items.Remove(l);
             }
@@ -1184,7 +1184,7 @@ namespace ILS_Sim
             this.Invoke(new MethodInvoker(delegate
             {
                 //Protokoll-ListItems aktualisieren
-                foreach (ListViewItem l in listViewProtokoll.Items)
+                foreach (ListViewItem l in listViewProtokoll.Items.Cast<ListViewItem>().ToArray())
                 {
                     listViewProtokoll.Items.Remove(l);
                 }
@@ -1266,7 +1266,7 @@ namespace ILS_Sim
             if (listViewRessourcen.InvokeRequired)
             {
                 listViewRessourcen.Invoke(new MethodInvoker(delegate {
-                    foreach (ListViewItem l in listViewRessourcen.Items)
+                    foreach (ListViewItem l in listViewRessourcen.Items.Cast<ListViewItem>().ToArray())
                     {
                         listViewRessourcen.Items.Remove(l);
                     }
@@ -1274,7 +1274,7 @@ namespace ILS_Sim
             }
             else
             {
-                foreach (ListViewItem l in listViewRessourcen.Items)
+                foreach (ListViewItem l in listViewRessourcen.Items.Cast<ListViewItem>().ToArray())
                 {
                     listViewRessourcen.Items.Remove(l);
                 }
@@ -1282,7 +1282,7 @@ namespace ILS_Sim
             if (listViewMaßnahmen.InvokeRequired)
             {
                 listViewMaßnahmen.Invoke(new MethodInvoker(delegate {
-                    foreach (ListViewItem l in listViewMaßnahmen.Items)
+                    foreach (ListViewItem l in listViewMaßnahmen.Items.Cast<ListViewItem>().ToArray())
                     {
                         listViewMaßnahmen.Items.Remove(l);
                     }
@@ -1290,7 +1290,7 @@ namespace ILS_Sim
             }
             else
             {
-                foreach (ListViewItem l in listViewMaßnahmen.Items)
+                foreach (ListViewItem l in listViewMaßnahmen.Items.Cast<ListViewItem>().ToArray())
                 {
                     listViewMaßnahmen.Items.Remove(l);
                 }

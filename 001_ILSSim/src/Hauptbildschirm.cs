@@ -2041,15 +2041,15 @@ namespace ILS_Sim
                     EinsatzübersichtDragged = true;
                     // The messages, dispatched and running missions all move to the detached
                     // overview window.
-                    foreach (ListViewItem it in listViewMessages.Items) {
+                    foreach (ListViewItem it in listViewMessages.Items.Cast<ListViewItem>().ToArray()) {
                         listViewMessages.Items.Remove(it);
                         FensterInstanzen.getÜbersicht().addMessage(it);
                     }
-                    foreach (ListViewItem it in listViewDispo.Items) {
+                    foreach (ListViewItem it in listViewDispo.Items.Cast<ListViewItem>().ToArray()) {
                         listViewDispo.Items.Remove(it);
                         FensterInstanzen.getÜbersicht().addDispo(it);
                     }
-                    foreach (ListViewItem it in listViewEinsatze.Items) {
+                    foreach (ListViewItem it in listViewEinsatze.Items.Cast<ListViewItem>().ToArray()) {
                         listViewEinsatze.Items.Remove(it);
                         FensterInstanzen.getÜbersicht().addEmergency(it);
                     }

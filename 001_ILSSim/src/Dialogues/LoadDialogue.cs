@@ -14,11 +14,13 @@ namespace ILS_Sim.Dialogues
         }
 
         /// <summary>
-        /// Advances the bar by one loading step.
+        /// Advances the bar by one loading step. The window is painted at once, because loading
+        /// goes on on the window's own thread.
         /// </summary>
         public void increaseProgress()
         {
             progressBarLoad.PerformStep();
+            Refresh();
         }
     }
 }

@@ -196,7 +196,7 @@ namespace ILS_Sim.Dialogues
 
         private void emptyListView()
         {
-            foreach (ListViewItem listViewItem in listViewResult.Items)
+            foreach (ListViewItem listViewItem in listViewResult.Items.Cast<ListViewItem>().ToArray())
             {
                 listViewResult.Items.Remove(listViewItem);
             }
