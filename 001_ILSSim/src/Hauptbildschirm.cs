@@ -817,7 +817,7 @@ namespace ILS_Sim
 
         public void InitFMS()
         {
-            foreach (TabPage t in tabControlFMS.TabPages)
+            foreach (TabPage t in tabControlFMS.TabPages.Cast<TabPage>().ToArray())
             {
                 tabControlFMS.TabPages.Remove(t);
             }
