@@ -1931,9 +1931,9 @@ namespace ILS_Sim
 
         public void RemoveFeedEntry(string text) {
             foreach (ListViewItem it in listViewFeed.Items) {
-                // Matches feed rows on the first column.
-                if (it.SubItems[0].Text.Contains(text)) {
-                    listViewMessages.Items.Remove(it);
+                // Matches feed rows on the call name column.
+                if (text.Contains(it.SubItems[1].Text)) {
+                    listViewFeed.Items.Remove(it);
                     break;
                 }
             }
@@ -2005,7 +2005,7 @@ namespace ILS_Sim
         private void listViewSprechwunsch_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             ListViewItem it = this.listViewFeed.HitTest(e.X, e.Y).Item;
-            Objects.Vehicle v = getVehicleFromCallName(it.SubItems[0].Text);
+            Objects.Vehicle v = getVehicleFromCallName(it.SubItems[1].Text);
             if (v == null) {
                 return;
             }
@@ -2013,7 +2013,7 @@ namespace ILS_Sim
             //Eintrag aus der Meldungsliste entfernen
             foreach (ListViewItem item in listViewMessages.Items) {
                 // The matching message entry is removed so that the request does not show twice.
-                if (item.SubItems[0].Text.Contains(it.SubItems[0].Text)) {
+                if (item.SubItems[0].Text.Contains(it.SubItems[1].Text)) {
                     listViewMessages.Items.Remove(item);
                     break;
                 }
