@@ -89,7 +89,11 @@ namespace ILSSim.Tests
             int calls = Game.Ui(() => Rows(main, "listViewCall").Length);
             Game.Ui(() => main.EinsatzGenerieren(null, null));
             Assert.Equal(calls + 1, Game.Ui(() => Rows(main, "listViewCall").Length));
-            Thread.Sleep(1500);
+            // The clock ticks once a second on a timer thread.
+            for (int i = 0; i < 50 && main.GetGameTime() <= before; i++)
+            {
+                Thread.Sleep(100);
+            }
             Assert.True(main.GetGameTime() > before);
             Assert.False(Game.Ui(() => FensterInstanzen.getLoadDialogue().Visible));
         }
