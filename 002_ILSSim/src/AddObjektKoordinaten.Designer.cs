@@ -49,9 +49,9 @@ namespace ILS_Sim
                 top.Markers.Remove(currentMarker);
                 currentMarker = null;
             }
-            double lat = MainMap.FromLocalToLatLng(e.X, e.Y).Lng;
-            double lng = MainMap.FromLocalToLatLng(e.X, e.Y).Lat;
-            System.Nullable<PointLatLng> point = new PointLatLng(lng, lat);
+            double lat = MainMap.FromLocalToLatLng(e.X, e.Y).Lat;
+            double lng = MainMap.FromLocalToLatLng(e.X, e.Y).Lng;
+            System.Nullable<PointLatLng> point = new PointLatLng(lat, lng);
             if (point.HasValue)
             {
                 currentMarker = new GMarkerGoogle(point.Value, GMarkerGoogleType.green);
@@ -69,9 +69,9 @@ namespace ILS_Sim
             {
                 if (currentMarker != null)
                 {
-                    double lat = MainMap.FromLocalToLatLng(e.X, e.Y).Lng;
-                    double lng = MainMap.FromLocalToLatLng(e.X, e.Y).Lat;
-                    currentMarker.Position = new PointLatLng(lng, lat);
+                    double lat = MainMap.FromLocalToLatLng(e.X, e.Y).Lat;
+                    double lng = MainMap.FromLocalToLatLng(e.X, e.Y).Lng;
+                    currentMarker.Position = new PointLatLng(lat, lng);
                     labelKoor.Text = "lat= " + Convert.ToString(lat) + "   lng= " + Convert.ToString(lng);
                     x = lat;
                     y = lng;

@@ -47,6 +47,22 @@ namespace ModEditor.Tests
         }
 
         [Fact]
+        public void CoordinatesPickerGivesTheDoubleClickedPointAsLatitudeAndLongitude()
+        {
+            Editor.Run(() =>
+            {
+                Mod.Fill();
+                AddObjektKoordinaten picker = new AddObjektKoordinaten();
+                picker.Show();
+                GMap.NET.WindowsForms.GMapControl map = Editor.Control<GMap.NET.WindowsForms.GMapControl>(picker, "MainMap");
+                // The map opens on the main city, Musterstadt (49.0, 11.0); its centre is that point.
+                Editor.Call(picker, "MainMap_MouseDoubleClick", map, new MouseEventArgs(MouseButtons.Left, 2, map.Width / 2, map.Height / 2, 0));
+                Assert.Equal(49.0, picker.X, 3);
+                Assert.Equal(11.0, picker.Y, 3);
+            });
+        }
+
+        [Fact]
         public void VehicleProposalWizardPutsVehiclesAndTypesIntoItsAction()
         {
             Editor.Run(() =>
