@@ -139,9 +139,8 @@ namespace ILS_Sim
             mAction.Function = textBoxFkn.Text;
             mAction.Description = textBoxBez.Text;
             mAction.Reminder = trackBarErr.Value;
-            // The loop text is saved unsplit, as a single-element array, so "12,34" stays one
-            // entry "12,34".
-            List<string> list = new List<string> { textBoxScheife.Text };
+            // The loop text is split at the commas, so "12,34" is saved as "12" and "34".
+            List<string> list = new List<string>(textBoxScheife.Text.Split(','));
             mAction.AlarmSequences = list.ToArray();
 
             AddMaßnahmeAlarmierungFahrzeug addAlarmierungFzg = null;

@@ -244,6 +244,13 @@ namespace ILS_Sim
             action.Districts = districts;
             action.Times = times;
 
+            List<String> districtIDS = new List<string>();
+            foreach (District district in districts)
+            {
+                districtIDS.Add(district.ID.ToString());
+            }
+            action.DistrictString = districtIDS.ToArray();
+
             List<String> vehiclesIDS = new List<string>();
             foreach (Vehicle vehicle in action.Vehicles)
             {

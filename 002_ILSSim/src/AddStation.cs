@@ -60,7 +60,8 @@ namespace ILS_Sim
         /// <summary>
         /// Hilfsmethode zum Überprüfen ob alle Attribute des Standorts korrekt gesetzt wurden.
         /// </summary>
-        private void CreateStandort()
+        /// <returns>false, wenn ein Wert fehlt oder ungültig ist; der Dialog bleibt dann offen.</returns>
+        private bool CreateStandort()
         {
             try
             {
@@ -73,7 +74,7 @@ namespace ILS_Sim
                     if (mStation != null)
                     {
                         updateStation();
-                        return;
+                        return true;
                     }
                     // List items read ID_Name, so "12_Hauptstraße" yields ID 12; only the first
                     // part is used, so underscores in the name do no harm.
@@ -94,6 +95,7 @@ namespace ILS_Sim
                     {
                         mStation = new Station(textBoxOrga.Text, strasse, textBoxStandortname.Text, textBoxNr.Text, comboBoxPfeilfarbe.Text, 0, 0);
                     }
+                    return true;
 
                 }
                 else
@@ -105,6 +107,7 @@ namespace ILS_Sim
             {
                 MessageBox.Show("Geben Sie gülitge Werte ein.", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            return false;
         }
         /// <summary>
         /// Hilfsmethode zum Übergeben der neuen Werte in ein vorhandenes Standortobjekt.
@@ -211,7 +214,10 @@ namespace ILS_Sim
         /// <param name="e"></param>
         private void buttonOk_Click(object sender, EventArgs e)
         {
-            CreateStandort();
+            if (!CreateStandort())
+            {
+                return;
+            }
             FensterInstanzen.getEditor().AddStandort(mStation, true);
             Close();
 
@@ -220,7 +226,10 @@ namespace ILS_Sim
         //Hinzufügen-Button
         private void buttonHinzu_Click(object sender, EventArgs e)
         {
-            CreateStandort();
+            if (!CreateStandort())
+            {
+                return;
+            }
             FensterInstanzen.getEditor().AddStandort(mStation, false);
             Close();
 

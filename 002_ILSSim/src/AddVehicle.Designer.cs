@@ -193,7 +193,7 @@ namespace ILS_Sim
             // labelFunkrufname
             // 
             this.labelFunkrufname.AutoSize = true;
-            this.labelFunkrufname.Location = new System.Drawing.Point(6, 54);
+            this.labelFunkrufname.Location = new System.Drawing.Point(6, 25);
             this.labelFunkrufname.Name = "labelFunkrufname";
             this.labelFunkrufname.Size = new System.Drawing.Size(69, 13);
             this.labelFunkrufname.TabIndex = 7;
@@ -202,7 +202,7 @@ namespace ILS_Sim
             // labelRufname
             // 
             this.labelRufname.AutoSize = true;
-            this.labelRufname.Location = new System.Drawing.Point(6, 25);
+            this.labelRufname.Location = new System.Drawing.Point(6, 54);
             this.labelRufname.Name = "labelRufname";
             this.labelRufname.Size = new System.Drawing.Size(50, 13);
             this.labelRufname.TabIndex = 8;

@@ -1445,8 +1445,7 @@ namespace ILS_Sim
         }
 
         /// <summary>
-        /// "Neu" only resets the editor when there are unsaved changes. Without changes, the loaded
-        /// data stays and editing is just enabled.
+        /// "Neu" asks to save unsaved changes first; either way it starts an empty mod.
         /// </summary>
         private void neuToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -1467,6 +1466,7 @@ namespace ILS_Sim
                 }
             } else
             {
+                ResetEditor();
                 EnableEdit();
             }
         }

@@ -284,7 +284,8 @@ namespace ILS_Sim
         }
 
         /// <summary>
-        /// Rebuilds ActionsString from the whole dictionary after each change. Note that
+        /// Rebuilds ActionsString from the whole dictionary after each change, ordered by the keyword
+        /// id, since the simulator finds a keyword's pairs by binary search. Note that
         /// removeActionList does not do this, so a removal is not saved until the next addAction.
         /// </summary>
         public void addAction(StichwortNeu k, Action a)
@@ -305,7 +306,7 @@ namespace ILS_Sim
             }
 
             List<KeyValuePair<string, string>> strList = new List<KeyValuePair<string, string>>();
-            foreach (KeyValuePair<StichwortNeu, List<Action>> pair in this.Actions)
+            foreach (KeyValuePair<StichwortNeu, List<Action>> pair in this.Actions.OrderBy(p => p.Key.ID))
             {
                 foreach (Action action in pair.Value)
                 {

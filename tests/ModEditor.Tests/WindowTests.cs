@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using ILS_Sim;
@@ -21,7 +22,7 @@ namespace ModEditor.Tests
                 Editor.Type(general, "textBoxName", "FW Nachalarm");
                 Editor.Type(general, "textBoxBez", "Nachalarm Feuerwache");
                 Editor.Type(general, "textBoxFkn", "Alarm");
-                Editor.Type(general, "textBoxScheife", "54321");
+                Editor.Type(general, "textBoxScheife", "54321,11111");
                 Editor.Click(general, "buttonWeiter");
                 AddMaßnahmeAlarmierungFahrzeug vehicles = Editor.Open<AddMaßnahmeAlarmierungFahrzeug>();
                 Editor.Control<DataGridView>(vehicles, "dataGridView1").Rows[0].Cells[0].Value = true;
@@ -34,8 +35,10 @@ namespace ModEditor.Tests
                 Editor.Click(times, "buttonWeiter");
 
                 Action action = Editor.Main.Actions.Last();
-                Assert.Equal(new object[] { "FW Nachalarm", "Alarmierung", "FME", "54321" }, new object[] { action.Name, action.Type, action.Method, action.AlarmSequences.Single() });
+                Assert.Equal(new object[] { "FW Nachalarm", "Alarmierung", "FME" }, new object[] { action.Name, action.Type, action.Method });
+                Assert.Equal(new[] { "54321", "11111" }, action.AlarmSequences);
                 Assert.Equal(new[] { "1" }, action.VehicleString);
+                Assert.Equal(new[] { "1" }, action.DistrictString);
                 Assert.Same(Editor.Main.Districts[0], action.Districts.Single());
                 Assert.Equal("08:00,16:00", action.Times[0]);
                 Assert.Equal(2, Editor.Control<ListView>(list, "listViewActions").Items.Count);
@@ -44,6 +47,22 @@ namespace ModEditor.Tests
                 Editor.Click(list, "buttonLöschen");
                 Assert.Equal(new[] { action }, Editor.Main.Actions);
             });
+        }
+
+        [Fact]
+        public void StationDialogStaysOpenWhenAFieldIsEmpty()
+        {
+            List<string> captions = Editor.Run(() =>
+            {
+                Mod.Fill();
+                AddStation add = new AddStation();
+                Editor.Type(add, "textBoxOrga", "Feuerwehr");
+                Editor.Click(add, "buttonHinzufügen");
+
+                Assert.True(add.Visible);
+                Assert.Single(Editor.Main.Stations);
+            });
+            Assert.Equal(new[] { "Fehler" }, captions);
         }
 
         [Fact]
