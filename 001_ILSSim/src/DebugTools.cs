@@ -76,10 +76,10 @@ namespace ILS_Sim
         private void buttonEinsatz_Click(object sender, EventArgs e)
         {
 
-            StichwortNeu Stichwort = FensterInstanzen.getMain().getKeyword(0);
+            StichwortNeu Stichwort = FensterInstanzen.getMain().getKeywords()[0];
             // A fixed test incident built from keyword index 0 and placeholder location strings,
             // with a fresh ID from the main form.
-            Emergency emergency = new Objects.Emergency(FensterInstanzen.getMain().GetEinsatzID(), new EmergencyCall(), null, new EmergencyLocation("test", "test", "test", "test", "test"), null, "2", DateTime.Now, false, false, false, false, false, false, false, Stichwort, false, "1", "2", "3", null, null, "4", "5", null, 2);
+            Emergency emergency = new Objects.Emergency(FensterInstanzen.getMain().GetEinsatzID(), new EmergencyCall(), new Vehicle[0], new EmergencyLocation("test", "test", "test", "test", "test"), null, "2", DateTime.Now, false, false, false, false, false, false, false, Stichwort, false, "1", "2", "3", new ListView().Items, null, "4", "5", null, 2);
 
             // The first two columns are the ID and the keyword; the six empty strings keep the
             // column count of the incident list.

@@ -413,8 +413,8 @@ namespace ILS_Sim
             this.listViewProtokoll.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.columnHeaderDatum,
             this.columnHeaderBear,
-            this.columnHeaderType,
-            this.columnHeaderMeldung});
+            this.columnHeaderMeldung,
+            this.columnHeaderType});
             this.listViewProtokoll.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.listViewProtokoll.HideSelection = false;
             this.listViewProtokoll.Location = new System.Drawing.Point(6, 37);

@@ -2472,10 +2472,9 @@ namespace ILS_Sim
                     try
                     {
                         // Zeitfenster holds start and end hours for today. The crew counts as off
-                        // duty when the current hour is at or before the start, or at or after the
-                        // end. With a window of 7–19, hours 8 to 18 are on duty, and 7 and 19 are
-                        // not.
-                        if (Convert.ToInt16(Zeitfenster[0]) >= zeit.Hour || Convert.ToInt16(Zeitfenster[1]) <= zeit.Hour)
+                        // duty when the current hour is before the start, or at or after the
+                        // end. With a window of 7–19, hours 7 to 18 are on duty, and 19 is not.
+                        if (Convert.ToInt16(Zeitfenster[0]) > zeit.Hour || Convert.ToInt16(Zeitfenster[1]) <= zeit.Hour)
                         {
                             // Only a vehicle in status 2 is taken to 6 when its shift ends. Other
                             // statuses stay as they are and only lose the occupied flag.

@@ -65,12 +65,12 @@ namespace ILS_Sim
                 if (fraction >= 1 || t >= t1)
                 {
                     index = index + 1;
+                    this.vehicle.Position = points[index];
                     if (points.Count - 1 == index)
                     {
                         break;
                     }
 
-                    this.vehicle.Position = points[index];
                     this.t = 0;
 
                     this.t1 = GMapProviders.EmptyProvider.Projection.GetDistance(

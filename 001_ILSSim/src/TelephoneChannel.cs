@@ -307,19 +307,18 @@ namespace ILS_Sim
                 }
                 if (callMessage.IndexOf("%a") != -1)
                 {
-                    // Street name and house number are joined without a separator, e.g.
-                    // "Hauptstraße" and "12" become "Hauptstraße12".
+                    // Street name and house number are joined by a space, e.g. "Hauptstraße 12".
                     callMessage = callMessage.Replace("%a", c.Strasse.District.Name
-                        + ", " + c.Strasse.Name + c.Hausnummer);
+                        + ", " + c.Strasse.Name + " " + c.Hausnummer);
                 }
                 if (callMessage.IndexOf("%z") != -1)
                 {
                     callMessage = callMessage.Replace("%z", c.ZielKH.Name
-                        + ", " + c.ZielKH.Street.District + ", " + c.ZielKH.Street.Name + c.ZielKH.Number);
+                        + ", " + c.ZielKH.Street.District + ", " + c.ZielKH.Street.Name + " " + c.ZielKH.Number);
                 }
                 if (callMessage.IndexOf("%h") != -1)
                 {
-                    callMessage = callMessage.Replace("%h", c.ZielOrt.Name + ", " + c.ZielStraße + c.ZielHausnummer);
+                    callMessage = callMessage.Replace("%h", c.ZielOrt.Name + ", " + c.ZielStraße + " " + c.ZielHausnummer);
                 }
                 if (callMessage.IndexOf("%p") != -1 && c.Verletzte.Length > 0)
                 {
@@ -347,7 +346,7 @@ namespace ILS_Sim
                 else
                 {
                     this.speaker.SpeakText(c.Poi.Name + " in " + c.Poi.Street.District.Name
-                        + ", " + c.Poi.Street.Name + c.Poi.Number);
+                        + ", " + c.Poi.Street.Name + " " + c.Poi.Number);
                 }
             }
         }

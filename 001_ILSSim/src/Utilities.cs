@@ -260,8 +260,7 @@ namespace ILS_Sim
         }
 
         /// <summary>
-        /// Unknown strings fall back to LF. The key "ABCGefagrgut" has to match the input spelling
-        /// exactly.
+        /// Unknown strings fall back to LF. The keys are the enum names the editor writes.
         /// </summary>
         public static Vehicle.VehicleTypes getVehicleTypeFromString(string str)
         {
@@ -276,7 +275,7 @@ namespace ILS_Sim
                 case "GW": return Vehicle.VehicleTypes.GW;
                 case "ABCMess": return Vehicle.VehicleTypes.ABCMess;
                 case "ABCDekon": return Vehicle.VehicleTypes.ABCDekon;
-                case "ABCGefagrgut": return Vehicle.VehicleTypes.ABCGefahrgut;
+                case "ABCGefahrgut": return Vehicle.VehicleTypes.ABCGefahrgut;
                 case "Boot": return Vehicle.VehicleTypes.Boot;
                 case "Kran": return Vehicle.VehicleTypes.Kran;
                 case "AB": return Vehicle.VehicleTypes.AB;

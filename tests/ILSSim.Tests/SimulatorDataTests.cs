@@ -52,6 +52,22 @@ namespace ILSSim.Tests
         }
 
         [Fact]
+        public void EditorVehicleCategoriesAreReadAsTheirTypes()
+        {
+            Hauptbildschirm main = Game.Main;
+            string data = "[[],[],[],[{\"UpperCategoryString\":\"ABCGefahrgut\"},{\"UpperCategoryString\":\"Hoehenrettung\"},{\"UpperCategoryString\":\"ABC-Gefahrgut\"}],"
+                + "[],[{\"Id\":9,\"VehicleString\":[\"ABCGefahrgut\"]}],[],[]]";
+            using (LoadModificationHandler mod = new LoadModificationHandler(new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(data))))
+            {
+                mod.LoadModFile().Wait();
+                Assert.Equal(new[] { Vehicle.VehicleTypes.ABCGefahrgut, Vehicle.VehicleTypes.Hoehenrettung, Vehicle.VehicleTypes.ABCGefahrgut }, mod.getVehicleData().Select(v => v.UpperCategory).ToArray());
+                ILS_Sim.Objects.Action proposal = mod.getActionData().Single();
+                proposal.init();
+                Assert.Equal(new[] { Vehicle.VehicleTypes.ABCGefahrgut }, proposal.VehicleTypes.ToArray());
+            }
+        }
+
+        [Fact]
         public void ScenariosGetTheirReportsAndPatientsAndMakeCalls()
         {
             Szenario brand = Game.Main.getSzenarien().Single(s => s.EinsatzID == 3);

@@ -338,6 +338,82 @@ namespace ILSSim.Tests
         }
 
         [Fact]
+        public void DebugToolsCreateAnIncidentWithTheFirstKeyword()
+        {
+            Hauptbildschirm main = Game.Main;
+            Game.Ui(() =>
+            {
+                DebugTools tools = new DebugTools();
+                tools.Show();
+                Find<Button>(tools, "buttonEinsatz").PerformClick();
+                Emergency einsatz = main.GetEinsatzFromID(Rows(main, "listViewEinsatze").Last().Text);
+                Assert.Same(main.getKeyword(1), einsatz.Keyword);
+                Assert.Empty(einsatz.Vehicles);
+                main.EinsatzAbschliessen(einsatz);
+                tools.Close();
+            });
+        }
+
+        [Fact]
+        public void CrewIsOnDutyFromItsStartHourUntilItsEndHour()
+        {
+            Hauptbildschirm main = Game.Main;
+            Vehicle rtw = main.getVehicle(2);
+            MethodInfo roster = typeof(Hauptbildschirm).GetMethod("Besatzungstimer_Elapsed", BindingFlags.NonPublic | BindingFlags.Instance);
+            Game.Ui(() =>
+            {
+                Emergency emergency = rtw.Emergency;
+                var times = rtw.OccupationTime;
+                int status = rtw.Status;
+                rtw.Emergency = null;
+                int hour = main.GetGameTime().Hour;
+                try
+                {
+                    rtw.OccupationTime = Enumerable.Range(0, 7).ToDictionary(day => day, day => Tuple.Create(hour, hour + 1));
+                    rtw.Status = 6;
+                    roster.Invoke(main, new object[] { null, null });
+                    Assert.Equal(2, rtw.Status);
+                    Assert.True(rtw.Occupied);
+
+                    rtw.OccupationTime = Enumerable.Range(0, 7).ToDictionary(day => day, day => Tuple.Create(hour - 1, hour));
+                    roster.Invoke(main, new object[] { null, null });
+                    Assert.Equal(6, rtw.Status);
+                    Assert.False(rtw.Occupied);
+                }
+                finally
+                {
+                    rtw.OccupationTime = times;
+                    rtw.Emergency = emergency;
+                    rtw.Status = status;
+                }
+            });
+        }
+
+        [Fact]
+        public void AVehicleStandsAtTheEndOfItsDrive()
+        {
+            Hauptbildschirm main = Game.Main;
+            Vehicle rtw = main.getVehicle(2);
+            GMap.NET.PointLatLng start = rtw.Position.Value, end = new GMap.NET.PointLatLng(start.Lat + 0.0001, start.Lng);
+            EmergencyProcess process = rtw.EmergProcess;
+            rtw.EmergProcess = null;
+            try
+            {
+                Game.Ui(() => rtw.Marker = new Marker(rtw, new ILS_Sim.Sonstiges.Route(start, end)));
+                for (int i = 0; i < 100 && rtw.Position == start; i++)
+                {
+                    Thread.Sleep(100);
+                }
+                Assert.Equal(end, rtw.Position);
+            }
+            finally
+            {
+                rtw.Position = start;
+                rtw.EmergProcess = process;
+            }
+        }
+
+        [Fact]
         public void FirstRunSetupNeedsAnAbbreviationThenOpensTheLauncher()
         {
             Answering(DialogResult.OK, () =>

@@ -205,9 +205,9 @@ namespace ILS_Sim.Objects
             }
         }
         /// <summary>
-        /// Write-only conversion from the stored category name. Several names differ from the enum
-        /// names, for example "Abrollbehälter" maps to AB and "S-RTW" to SRTW. Unknown text gives
-        /// Undefined. RDSonstige is never produced here.
+        /// Write-only conversion from the stored category name. Several display names differ from the
+        /// enum names, for example "Abrollbehälter" maps to AB and "S-RTW" to SRTW; the enum names
+        /// the editor saves are accepted too. Unknown text gives Undefined.
         /// </summary>
         public String UpperCategoryString 
         {
@@ -237,12 +237,15 @@ namespace ILS_Sim.Objects
                         upperCategory = VehicleTypes.Logistik;
                         break;
                     case "ABC-Mess":
+                    case "ABCMess":
                         upperCategory = VehicleTypes.ABCMess;
                         break;
                     case "ABC-Dekon":
+                    case "ABCDekon":
                         upperCategory = VehicleTypes.ABCDekon;
                         break;
                     case "ABC-Gefahrgut":
+                    case "ABCGefahrgut":
                         upperCategory = VehicleTypes.ABCGefahrgut;
                         break;
                     case "Boot":
@@ -252,6 +255,7 @@ namespace ILS_Sim.Objects
                         upperCategory = VehicleTypes.Kran;
                         break;
                     case "Abrollbehälter":
+                    case "AB":
                         upperCategory = VehicleTypes.AB;
                         break;
                     case "GW":
@@ -261,6 +265,7 @@ namespace ILS_Sim.Objects
                         upperCategory = VehicleTypes.Sonderfahrzeuge;
                         break;
                     case "Anhänger":
+                    case "Anhaenger":
                         upperCategory = VehicleTypes.Anhaenger;
                         break;
                     case "RTW":
@@ -288,13 +293,18 @@ namespace ILS_Sim.Objects
                         upperCategory = VehicleTypes.NKTW;
                         break;
                     case "S-RTW":
+                    case "SRTW":
                         upperCategory = VehicleTypes.SRTW;
                         break;
                     case "Wasserrettung":
                         upperCategory = VehicleTypes.Wasserrettung;
                         break;
                     case "Höhenrettung":
+                    case "Hoehenrettung":
                         upperCategory = VehicleTypes.Hoehenrettung;
+                        break;
+                    case "RDSonstige":
+                        upperCategory = VehicleTypes.RDSonstige;
                         break;
                     
                     default:
