@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.IO;
 using System.Net;
 using System.Windows.Forms;
+using Newtonsoft.Json;
 
 namespace ILS_Sim
 {
@@ -100,8 +103,24 @@ namespace ILS_Sim
             this.Close();
         }
 
+        /// <summary>
+        /// Shows the number of scenarios and reports in the downloaded files and when they were
+        /// last updated; without the files there are none yet.
+        /// </summary>
         private void UpdateLabels()
         {
+            string einsatz = Application.StartupPath + "\\Data\\Einsatz.json";
+            string lagemeldungen = Application.StartupPath + "\\Data\\Lagemeldungen.json";
+            if (!File.Exists(einsatz) || !File.Exists(lagemeldungen))
+            {
+                this.labelEinsatzzahl.Text = "0";
+                this.labelLagemeldungszahl.Text = "0";
+                this.labelAktualisierung.Text = "noch keine";
+                return;
+            }
+            this.labelEinsatzzahl.Text = JsonConvert.DeserializeObject<List<Szenario>>(File.ReadAllText(einsatz)).Count.ToString();
+            this.labelLagemeldungszahl.Text = JsonConvert.DeserializeObject<Lagemeldung[]>(File.ReadAllText(lagemeldungen)).Length.ToString();
+            this.labelAktualisierung.Text = File.GetLastWriteTime(einsatz).ToString("dd.MM.yyyy HH:mm");
         }
 
         protected override void Dispose(bool disposing)

@@ -86,6 +86,7 @@ namespace ILS_Sim
             this.textBoxPatTitel = new System.Windows.Forms.TextBox();
             this.labelPatTitel = new System.Windows.Forms.Label();
             this.buttonPatienten = new System.Windows.Forms.Button();
+            this.buttonZusatzbeladung = new System.Windows.Forms.Button();
             this.labelPatVorname = new System.Windows.Forms.Label();
             this.comboBoxPatGeschlecht = new System.Windows.Forms.ComboBox();
             this.labelDiagnose = new System.Windows.Forms.Label();
@@ -799,6 +800,7 @@ namespace ILS_Sim
             this.panelPatient.Controls.Add(this.textBoxPatTitel);
             this.panelPatient.Controls.Add(this.labelPatTitel);
             this.panelPatient.Controls.Add(this.buttonPatienten);
+            this.panelPatient.Controls.Add(this.buttonZusatzbeladung);
             this.panelPatient.Controls.Add(this.labelPatVorname);
             this.panelPatient.Controls.Add(this.comboBoxPatGeschlecht);
             this.panelPatient.Controls.Add(this.labelDiagnose);
@@ -858,6 +860,17 @@ namespace ILS_Sim
             this.buttonPatienten.Text = "Patienten";
             this.buttonPatienten.UseVisualStyleBackColor = true;
             this.buttonPatienten.Click += new System.EventHandler(this.buttonPatienten_Click);
+            // 
+            // buttonZusatzbeladung
+            // 
+            this.buttonZusatzbeladung.Location = new System.Drawing.Point(409, 28);
+            this.buttonZusatzbeladung.Name = "buttonZusatzbeladung";
+            this.buttonZusatzbeladung.Size = new System.Drawing.Size(122, 21);
+            this.buttonZusatzbeladung.TabIndex = 7;
+            this.buttonZusatzbeladung.TabStop = false;
+            this.buttonZusatzbeladung.Text = "Zusatzbeladung";
+            this.buttonZusatzbeladung.UseVisualStyleBackColor = true;
+            this.buttonZusatzbeladung.Click += new System.EventHandler(this.buttonZusatzbeladung_Click);
             // 
             // labelPatVorname
             // 
@@ -1677,6 +1690,7 @@ namespace ILS_Sim
         private System.Windows.Forms.TextBox textBoxPatTitel;
         private System.Windows.Forms.Label labelPatTitel;
         private System.Windows.Forms.Button buttonPatienten;
+        private System.Windows.Forms.Button buttonZusatzbeladung;
         private System.Windows.Forms.Label labelPatVorname;
         private System.Windows.Forms.ComboBox comboBoxPatGeschlecht;
         private System.Windows.Forms.Label labelDiagnose;

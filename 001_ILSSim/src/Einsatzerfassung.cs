@@ -227,6 +227,19 @@ namespace ILS_Sim
         }
 
         /// <summary>
+        /// Setzt ein Objekt als Einsatzort: das Objekt, seine Straße und Hausnummer
+        /// </summary>
+        /// <param name="poi">Das Objekt, das den Einsatzort darstellt</param>
+        internal void SetEinsatzPOI(POI poi)
+        {
+            Emergency.Location.Object = poi;
+            Emergency.Location.Number = poi.Number;
+            textBoxObjekt.Text = poi.Name;
+            textBoxHnr.Text = poi.Number;
+            SetEinsatzort(poi.Street);
+        }
+
+        /// <summary>
         /// Setzt ein neues Stichwort
         /// </summary>
         /// <param name="s">Das Stichwort, das der Einsatzart zugeordnet werden soll</param>
@@ -1056,11 +1069,19 @@ namespace ILS_Sim
 
         private void textBoxObjekt_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            
+            Dialogues.SearchDialogue DSO1 = new Dialogues.SearchDialogue(3, textBoxObjekt.Text);
+            DSO1.Show();
+            DSO1.Location = new Point(Cursor.Position.X, Cursor.Position.Y);
         }
 
         private void textBoxObjekt_KeyPress(object sender, KeyPressEventArgs e)
         {
+            if (e.KeyChar == '\r')
+            {
+                Dialogues.SearchDialogue DSO1 = new Dialogues.SearchDialogue(3, textBoxObjekt.Text);
+                DSO1.Show();
+                DSO1.Location = new Point(Cursor.Position.X, Cursor.Position.Y);
+            }
         }
 
         #endregion
@@ -1657,6 +1678,15 @@ namespace ILS_Sim
         private void buttonPatienten_Click(object sender, EventArgs e)
         {
             Dialogues.EditPatientsDialogue dialogue = new Dialogues.EditPatientsDialogue(einsatz);
+            dialogue.Show();
+        }
+
+        /// <summary>
+        /// Opens the additional loads of the incident in the capture.
+        /// </summary>
+        private void buttonZusatzbeladung_Click(object sender, EventArgs e)
+        {
+            Dialogues.AdditionalLoadDialogue dialogue = new Dialogues.AdditionalLoadDialogue();
             dialogue.Show();
         }
 

@@ -21,6 +21,7 @@ namespace ILS_Sim
             this.simulationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.startenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.pauseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.einsatzdatenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
             this.beendenToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.ansichtToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -32,11 +33,13 @@ namespace ILS_Sim
             this.kompaktansichtToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
             this.kommunikatiohnToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.einsatzerfassungToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.hilfeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.hilfeAufrufenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.forumToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
             this.bugMeldenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.infoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tabControlMain = new System.Windows.Forms.TabControl();
             this.tabPageTelefon = new System.Windows.Forms.TabPage();
             this.groupBoxCurrentCall = new System.Windows.Forms.GroupBox();
@@ -177,6 +180,7 @@ namespace ILS_Sim
             this.simulationToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.startenToolStripMenuItem,
             this.pauseToolStripMenuItem,
+            this.einsatzdatenToolStripMenuItem,
             this.toolStripSeparator3,
             this.beendenToolStripMenuItem1});
             this.simulationToolStripMenuItem.Name = "simulationToolStripMenuItem";
@@ -196,6 +200,13 @@ namespace ILS_Sim
             this.pauseToolStripMenuItem.Name = "pauseToolStripMenuItem";
             this.pauseToolStripMenuItem.Size = new System.Drawing.Size(120, 22);
             this.pauseToolStripMenuItem.Text = "Pause";
+            // 
+            // einsatzdatenToolStripMenuItem
+            // 
+            this.einsatzdatenToolStripMenuItem.Name = "einsatzdatenToolStripMenuItem";
+            this.einsatzdatenToolStripMenuItem.Size = new System.Drawing.Size(120, 22);
+            this.einsatzdatenToolStripMenuItem.Text = "Einsatzdaten";
+            this.einsatzdatenToolStripMenuItem.Click += new System.EventHandler(this.einsatzdatenToolStripMenuItem_Click);
             // 
             // toolStripSeparator3
             // 
@@ -217,7 +228,8 @@ namespace ILS_Sim
             this.layoutSpeichernToolStripMenuItem,
             this.fMSLayoutToolStripMenuItem,
             this.toolStripSeparator6,
-            this.kommunikatiohnToolStripMenuItem});
+            this.kommunikatiohnToolStripMenuItem,
+            this.einsatzerfassungToolStripMenuItem});
             this.ansichtToolStripMenuItem.Name = "ansichtToolStripMenuItem";
             this.ansichtToolStripMenuItem.Size = new System.Drawing.Size(59, 20);
             this.ansichtToolStripMenuItem.Text = "Ansicht";
@@ -278,6 +290,13 @@ namespace ILS_Sim
             this.kommunikatiohnToolStripMenuItem.Text = "Kommunikation";
             this.kommunikatiohnToolStripMenuItem.Click += new System.EventHandler(this.textausgabeToolStripMenuItem_Click);
             // 
+            // einsatzerfassungToolStripMenuItem
+            // 
+            this.einsatzerfassungToolStripMenuItem.Name = "einsatzerfassungToolStripMenuItem";
+            this.einsatzerfassungToolStripMenuItem.Size = new System.Drawing.Size(164, 22);
+            this.einsatzerfassungToolStripMenuItem.Text = "Einsatzerfassung";
+            this.einsatzerfassungToolStripMenuItem.Click += new System.EventHandler(this.einsatzerfassungToolStripMenuItem_Click);
+            // 
             // hilfeToolStripMenuItem
             // 
             this.hilfeToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -286,7 +305,8 @@ namespace ILS_Sim
             this.hilfeAufrufenToolStripMenuItem,
             this.forumToolStripMenuItem,
             this.toolStripSeparator4,
-            this.bugMeldenToolStripMenuItem});
+            this.bugMeldenToolStripMenuItem,
+            this.infoToolStripMenuItem});
             this.hilfeToolStripMenuItem.Name = "hilfeToolStripMenuItem";
             this.hilfeToolStripMenuItem.Size = new System.Drawing.Size(44, 20);
             this.hilfeToolStripMenuItem.Text = "Hilfe";
@@ -316,6 +336,13 @@ namespace ILS_Sim
             this.bugMeldenToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
             this.bugMeldenToolStripMenuItem.Text = "Bug melden";
             this.bugMeldenToolStripMenuItem.Click += new System.EventHandler(this.bugMeldenToolStripMenuItem_Click);
+            // 
+            // infoToolStripMenuItem
+            // 
+            this.infoToolStripMenuItem.Name = "infoToolStripMenuItem";
+            this.infoToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.infoToolStripMenuItem.Text = "Info";
+            this.infoToolStripMenuItem.Click += new System.EventHandler(this.infoToolStripMenuItem_Click);
             // 
             // tabControlMain
             // 
@@ -1537,6 +1564,9 @@ namespace ILS_Sim
         private System.Windows.Forms.TextBox textBoxGIS;
         private System.Windows.Forms.ColumnHeader columnHeaderRadioCallName;
         private System.Windows.Forms.ToolStripMenuItem kommunikatiohnToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem einsatzerfassungToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem einsatzdatenToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem infoToolStripMenuItem;
         private System.Windows.Forms.ToolTip toolTip1;
         private System.Windows.Forms.ToolStripMenuItem quickStartGuideToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;

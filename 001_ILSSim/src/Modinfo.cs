@@ -1,9 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
+using System.IO;
+using System.IO.Compression;
 using System.Windows.Forms;
-using System.Xml;
+using Newtonsoft.Json;
 
 namespace ILS_Sim
 {
@@ -23,30 +26,28 @@ namespace ILS_Sim
             InitializeComponent();
             main = _main;
 
-            XmlDocument doc = new XmlDocument();
-            // With no resolver, Load does not fetch external DTDs or entities that the file refers
-            // to.
-            doc.XmlResolver = null;
-            doc.Load(main.path + "\\mod.xml");
+            // main.path is the mod's zip; its "mod.json" holds the details as string keys, as
+            // Start reads them when it lists the mods.
+            Dictionary<string, string> mod;
+            using (ZipArchive archive = ZipFile.OpenRead(main.path))
+            using (StreamReader open = new StreamReader(archive.GetEntry("mod.json").Open()))
+            {
+                mod = JsonConvert.DeserializeObject<Dictionary<string, string>>(open.ReadToEnd());
+            }
 
-            XmlNode node = doc.SelectSingleNode("mod/name");
-            labelModName.Text = node.InnerText;
+            labelModName.Text = mod["name"];
 
-            node = doc.SelectSingleNode("mod/author");
-            labelAutor.Text = node.InnerText;
+            labelAutor.Text = mod["author"];
 
-            node = doc.SelectSingleNode("mod/copyright");
-            labelcopyright.Text = node.InnerText;
+            labelcopyright.Text = mod["copyright"];
 
-            node = doc.SelectSingleNode("mod/license");
-            labellicense.Text = node.InnerText;
+            labellicense.Text = mod["license"];
 
-            node = doc.SelectSingleNode("mod/support");
-            labelsupport.Text = "Support: " + node.InnerText;
+            labelsupport.Text = "Support: " + mod["support"];
             // The raw support text goes into LinkData so that the click handler gets it without
             // the "Support: " prefix.
             LinkLabel.Link link = new LinkLabel.Link();
-            link.LinkData = node.InnerText;
+            link.LinkData = mod["support"];
             labelsupport.Links.Add(link);
         }
 

@@ -1,8 +1,9 @@
-// Stand-in for the two web services the programs call, which can't be reached here: the weather service
+// Stand-in for the web services the programs call, which can't be reached here: the weather service
 // (GET http://api.openweathermap.org/data/2.5/weather?q=<city>&APPID=<key>, read by the simulator's
-// Hauptbildschirm.SetWeather) and the OSM Overpass service (POST http://overpass-api.de/api/interpreter,
-// read by the editor's AddStreetsOSM.import). It is the HTTP proxy the programs are started with
-// (http_proxy=http://127.0.0.1:PORT) and answers from weather.txt and overpass.txt beside the exe.
+// Hauptbildschirm.SetWeather), the OSM Overpass service (POST http://overpass-api.de/api/interpreter,
+// read by the editor's AddStreetsOSM.import) and the scenario data download (GET http://downloads.example/<file>,
+// read by the simulator's Einsatzdaten). It is the HTTP proxy the programs are started with
+// (http_proxy=http://127.0.0.1:PORT) and answers from weather.txt, overpass.txt and the downloads folder beside the exe.
 // Start: mono WebServices.exe PORT
 using System;
 using System.Collections.Generic;
@@ -94,6 +95,11 @@ namespace WebServices
                     {
                         status = Overpass(Encoding.UTF8.GetString(body), out answer);
                         contentType = status == 200 ? "text/csv; charset=utf-8" : "text/plain; charset=utf-8";
+                    }
+                    else if (uri != null && uri.Host == "downloads.example" && method == "GET")
+                    {
+                        contentType = "application/json; charset=utf-8";
+                        status = Download(uri, out answer);
                     }
                     else
                     {
@@ -203,6 +209,22 @@ namespace WebServices
                 }
             }
             answer = csv.ToString();
+            return 200;
+        }
+
+        /// <summary>
+        /// A file of the downloads folder beside the exe, which the build fills with the simulator's
+        /// Einsatz.json, Lagemeldungen.json and Patienten.json; any other name gives 404.
+        /// </summary>
+        static int Download(Uri uri, out string answer)
+        {
+            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "downloads", Path.GetFileName(uri.AbsolutePath));
+            if (!File.Exists(file))
+            {
+                answer = "WebServices stand-in: no file " + uri.AbsolutePath + "\n";
+                return 404;
+            }
+            answer = File.ReadAllText(file);
             return 200;
         }
 

@@ -72,7 +72,7 @@ namespace ILSSim.Tests
             using (ZipArchive zip = ZipFile.Open(path, ZipArchiveMode.Create))
             {
                 Entry(zip, "data.json", Data);
-                Entry(zip, "mod.json", "{\"name\":\"Musterstadt\",\"author\":\"ILS-SIM\",\"maincity\":\"Musterstadt\",\"country\":\"Deutschland\",\"state\":\"Bayern\",\"lstcall\":\"Leitstelle Musterstadt\",\"digitalRadio\":\"false\",\"digitalAlertion\":\"false\"}");
+                Entry(zip, "mod.json", "{\"name\":\"Musterstadt\",\"author\":\"ILS-SIM\",\"copyright\":\"Copyright 2024 ILS-SIM\",\"license\":\"frei\",\"support\":\"forum.example\",\"maincity\":\"Musterstadt\",\"country\":\"Deutschland\",\"state\":\"Bayern\",\"lstcall\":\"Leitstelle Musterstadt\",\"digitalRadio\":\"false\",\"digitalAlertion\":\"false\"}");
                 Entry(zip, "radio.json", "{\"Musterstadt\":[\"Kanal 1\",\"Kanal 2\"]}");
                 Entry(zip, "telephone.json", "[{\"name\":\"Polizei\",\"wire\":\"110\",\"level\":\"1\"},{\"name\":\"Klinikum\",\"wire\":\"0123 4560\",\"level\":\"2\"}]");
                 Entry(zip, "Statusuebersicht.xml", "<tableu><tab name=\"Musterstadt\"><text x=\"0\" y=\"0\">Feuerwache</text><fahrzeug x=\"0\" y=\"1\">1</fahrzeug><placeholder x=\"1\" y=\"0\"/><fahrzeug x=\"1\" y=\"1\">2</fahrzeug></tab></tableu>");

@@ -338,6 +338,71 @@ namespace ILSSim.Tests
         }
 
         [Fact]
+        public void ModinfoShowsTheDetailsOfTheLoadedModsZip()
+        {
+            Game.Ui(() =>
+            {
+                Modinfo info = new Modinfo(Game.Main);
+                Assert.Equal(new[] { "Musterstadt", "ILS-SIM", "Copyright 2024 ILS-SIM", "frei", "Support: forum.example" },
+                    new[] { "labelModName", "labelAutor", "labelcopyright", "labellicense", "labelsupport" }.Select(l => Find<Label>(info, l).Text));
+                info.Close();
+            });
+        }
+
+        [Fact]
+        public void ScenarioDataWindowCountsTheDataFiles()
+        {
+            // The window reads the Data folder beside the running exe, here the test host's.
+            string data = Application.StartupPath + "\\Data";
+            string[] files = { data + "\\Einsatz.json", data + "\\Lagemeldungen.json" };
+            Game.Ui(() =>
+            {
+                Einsatzdaten none = new Einsatzdaten();
+                Assert.Equal(new[] { "0", "0", "noch keine" }, new[] { "labelEinsatzzahl", "labelLagemeldungszahl", "labelAktualisierung" }.Select(l => Find<Label>(none, l).Text));
+                none.Close();
+
+                Directory.CreateDirectory(data);
+                File.WriteAllText(files[0], "[{\"EinsatzID\":1},{\"EinsatzID\":2}]");
+                File.WriteAllText(files[1], "[{\"EinsatzID\":1}]");
+                try
+                {
+                    Einsatzdaten downloaded = new Einsatzdaten();
+                    Assert.Equal(new[] { "2", "1", DateTime.Now.ToString("dd.MM.yyyy") }, new[] { "labelEinsatzzahl", "labelLagemeldungszahl", "labelAktualisierung" }.Select(l => Find<Label>(downloaded, l).Text.Split(' ')[0]));
+                    downloaded.Close();
+                }
+                finally
+                {
+                    Array.ForEach(files, File.Delete);
+                }
+            });
+        }
+
+        [Fact]
+        public void IncidentObjectIsLookedUpAndGivesTheLocation()
+        {
+            Hauptbildschirm main = Game.Main;
+            Answering(DialogResult.OK, () =>
+            {
+                Emergency einsatz = TakeCall("Schulstraße", 2);
+                main.Auflegen();
+                Einsatzerfassung erfassung = FensterInstanzen.getErfassung();
+                TextBox objekt = Find<TextBox>(erfassung, "textBoxObjekt");
+                objekt.Text = "Rathaus";
+                typeof(Einsatzerfassung).GetMethod("textBoxObjekt_KeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(erfassung, new object[] { objekt, new KeyPressEventArgs('\r') });
+                SearchDialogue search = Application.OpenForms.OfType<SearchDialogue>().Single();
+                typeof(SearchDialogue).GetMethod("textBoxSeach_KeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(search, new object[] { null, new KeyPressEventArgs('\r') });
+
+                POI rathaus = main.getPOI("Rathaus Musterstadt");
+                Assert.Same(rathaus, einsatz.Location.Object);
+                Assert.Same(rathaus.Street, einsatz.Location.Street);
+                Assert.Equal("1", einsatz.Location.Number);
+                Assert.Equal(new[] { "Rathaus Musterstadt", "Hauptstraße", "1" }, new[] { "textBoxObjekt", "textBoxStrasse", "textBoxHnr" }.Select(t => Find<TextBox>(erfassung, t).Text));
+                Assert.True(search.IsDisposed);
+                main.EinsatzAbschliessen(einsatz);
+            });
+        }
+
+        [Fact]
         public void DebugToolsCreateAnIncidentWithTheFirstKeyword()
         {
             Hauptbildschirm main = Game.Main;

@@ -17,6 +17,7 @@ namespace ILS_Sim.Dialogues
         // id == 0 => Strasse in Erfassung
         // id == 1 => Strasse in Kontakt
         // id == 2 => Objekt in MapKontakt
+        // id == 3 => Objekt in Erfassung
 
         private int id;
         private string part;
@@ -38,7 +39,7 @@ namespace ILS_Sim.Dialogues
         public SearchDialogue(int id, string part)
         {
             this.InitializeComponent();
-            if(id < 0 || id > 2)
+            if(id < 0 || id > 3)
             {
                 Close();
             }
@@ -77,7 +78,7 @@ namespace ILS_Sim.Dialogues
                 });
                 buffer = FensterInstanzen.getMain().getStrassenFromPart(part);
             }
-            else if (id == 2)
+            else if (id == 2 || id == 3)
             {
                 base.Text = "Objekt suchen";
                 ColumnHeader columnHeader7 = new ColumnHeader();
@@ -223,7 +224,7 @@ namespace ILS_Sim.Dialogues
             {
                 this.listStreets(part.Length < charCounter);
             }
-            else if(id == 2)
+            else if(id == 2 || id == 3)
             {
                 this.listHospitals(true);
             }
@@ -247,6 +248,9 @@ namespace ILS_Sim.Dialogues
                 }else if (id == 2)
                 {
                     FensterInstanzen.getErfassung().SetTargetPOI((POI)buffer[listViewItem.Index]);
+                }else if (id == 3)
+                {
+                    FensterInstanzen.getErfassung().SetEinsatzPOI((POI)buffer[listViewItem.Index]);
                 }
                 Close();
             }
@@ -266,6 +270,10 @@ namespace ILS_Sim.Dialogues
             else if (id == 2)
             {
                 FensterInstanzen.getErfassung().SetTargetPOI((POI)buffer[item.Index]);
+            }
+            else if (id == 3)
+            {
+                FensterInstanzen.getErfassung().SetEinsatzPOI((POI)buffer[item.Index]);
             }
 
             Close();
@@ -302,6 +310,10 @@ namespace ILS_Sim.Dialogues
                             else if (id == 2)
                             {
                                 FensterInstanzen.getErfassung().SetTargetPOI((POI)buffer[item.Index]);
+                            }
+                            else if (id == 3)
+                            {
+                                FensterInstanzen.getErfassung().SetEinsatzPOI((POI)buffer[item.Index]);
                             }
                             Close();
                         }
