@@ -102,10 +102,11 @@ namespace ILS_Sim
             {
                 case STATE_REPEAT_POST_ALERTION:
                 case STATE_POST_ALERTION:
-                    // createFeedback is set after a post-alertion was sent; confirming it returns
-                    // to treatment, which decides again whether more vehicles are needed.
+                    // createFeedback is set after a post-alertion was sent; confirming it clears it
+                    // and returns to treatment, which decides again whether more vehicles are needed.
                     if (createFeedback)
                     {
+                        createFeedback = false;
                         mState = STATE_TREAT;
                         status();
                     }
@@ -184,8 +185,8 @@ namespace ILS_Sim
             {
                 post.Add(v);
             }
-            createFeedback = true;
             createPostAlertionRadioCall(post);
+            createFeedback = true;
             statusTimer.Interval = rand.Next(15, 30) * 1000;
             statusTimer.Start();
             // The repeat state resends the same message if the dispatcher does not confirm within

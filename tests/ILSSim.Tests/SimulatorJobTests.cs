@@ -479,6 +479,65 @@ namespace ILSSim.Tests
         }
 
         [Fact]
+        public void AConfirmedPostAlertionRequestReturnsTheContactVehicleToTreatment()
+        {
+            Hauptbildschirm main = Game.Main;
+            Vehicle rtw = main.getVehicle(2);
+            MethodInfo answer = typeof(Hauptbildschirm).GetMethod("handleSpeechRequest", BindingFlags.NonPublic | BindingFlags.Instance);
+            Answering(DialogResult.OK, () =>
+            {
+                // Scenario 1 needs an RTW and an NEF for its patient; the mod has no NEF.
+                main.EinsatzGenerieren(null, null);
+                EmergencyCall call = (EmergencyCall)((ListViewItemCall)Rows(main, "listViewCall").Last()).Call;
+                call.Szenario = main.getSzenarien().Single(s => s.EinsatzID == 1);
+                call.Verletzte = call.Szenario.Patienten.Select(p => new Patient(p)).ToArray();
+                main.AnrufAnnehmen(call);
+                Einsatzerfassung erfassung = FensterInstanzen.getErfassung();
+                Emergency einsatz = erfassung.Emergency;
+                erfassung.SetEinsatzort(main.getStrasse("Schulstraße", "Neustadt"));
+                erfassung.SetStichwort(main.getKeyword(2));
+                erfassung.AddFahrzeug(rtw);
+                erfassung.Alarm();
+                main.Auflegen();
+                main.Ausgabe = new Kommunikation();
+                main.Ausgabe.Show();
+                TextBox text = Find<TextBox>(main.Ausgabe, "textBoxAusgabe");
+                RadioChannel.radioActice = true;
+                try
+                {
+                    rtw.EmergProcess.status();
+                    rtw.Marker.Abort();
+                    // On scene the RTW takes the patient and, as contact vehicle, asks to speak.
+                    rtw.EmergProcess.status();
+                    Assert.Same(rtw, einsatz.Contact);
+                    rtw.EmergProcess.status();
+                    Assert.Equal(5, rtw.Status);
+
+                    answer.Invoke(main, new object[] { rtw });
+                    Assert.Contains("Wir benötigen hier", text.Text);
+                    // Confirmed on its channel, the request is not spoken again.
+                    rtw.Channel.ownChannel = true;
+                    rtw.Channel.Understood();
+                    Assert.Equal("", text.Text);
+                    Assert.Equal(4, rtw.Status);
+
+                    // Still missing the NEF, it asks again and repeats its request when answered.
+                    rtw.EmergProcess.status();
+                    Assert.Equal(5, rtw.Status);
+                    answer.Invoke(main, new object[] { rtw });
+                    Assert.Contains("Wir benötigen hier", text.Text);
+                }
+                finally
+                {
+                    main.Ausgabe.Close();
+                    rtw.EmergProcess.destroy();
+                    rtw.Patient = null;
+                    main.EinsatzAbschliessen(einsatz);
+                }
+            });
+        }
+
+        [Fact]
         public void FirstRunSetupNeedsAnAbbreviationThenOpensTheLauncher()
         {
             Answering(DialogResult.OK, () =>
