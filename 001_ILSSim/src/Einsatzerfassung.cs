@@ -457,6 +457,10 @@ namespace ILS_Sim
                 foreach (Objects.Vehicle v in fahrzeuge)
                 {
                     v.IsInCapture = false;
+                    if (v.AlarmAction != null)
+                    {
+                        v.AlarmAction.IsInCapture = false;
+                    }
                 }
                 for(int i = 0; i < zusatzbeladungview.Count(); i++)
                 {
@@ -677,9 +681,12 @@ namespace ILS_Sim
                                 if (vehicle.Status <= 2 && vehicle.Emergency == null)
                                 {
                                     AddFahrzeug(vehicle);
-                                    foreach (ILS_Sim.Objects.Vehicle.AdditionalLoadTypes l in vehicle.AdditionalLoad)
+                                    if (vehicle.AdditionalLoad != null)
                                     {
-                                        additional.Remove(l);
+                                        foreach (ILS_Sim.Objects.Vehicle.AdditionalLoadTypes l in vehicle.AdditionalLoad)
+                                        {
+                                            additional.Remove(l);
+                                        }
                                     }
                                 }
                             }
@@ -695,8 +702,11 @@ namespace ILS_Sim
                     {
                         break;
                     }
-                    // No station in the list carries this load, so it is dropped here and the next
-                    // load is tried.
+                }
+                // No station in the list carries this load, so it is dropped here and the next
+                // load is tried.
+                if (!found)
+                {
                     additional.Remove(additional[0]);
                 }
             }
@@ -1651,11 +1661,19 @@ namespace ILS_Sim
         {
             // Time and date pickers both overwrite the whole Time value. The picker changed last
             // decides the stored date and time.
+            if (disableSaveing)
+            {
+                return;
+            }
             Emergency.Time = dateTimePickerTime.Value;
         }
 
         private void dateTimePickerDatum_ValueChanged(object sender, EventArgs e)
         {
+            if (disableSaveing)
+            {
+                return;
+            }
             Emergency.Time = dateTimePickerDatum.Value;
         }
 
