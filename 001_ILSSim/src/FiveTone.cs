@@ -182,7 +182,7 @@ namespace ILS_Sim
                             }
                         case '6':
                             {
-                                dFrequency[j] = 1400;
+                                dFrequency[j] = 1670;
                                 break;
                             }
                         case '7':
@@ -205,7 +205,7 @@ namespace ILS_Sim
                     //Ziffernduplizierung
                     if (j > 0)
                     {
-                        if (ziffern[j] == ziffern[j - 1])
+                        if (ziffern[j] == ziffern[j - 1] && dFrequency[j - 1] != 2600)
                         {
                             dFrequency[j] = 2600;
                         }
