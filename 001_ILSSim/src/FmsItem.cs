@@ -36,9 +36,11 @@ namespace ILS_Sim
             this.labelTyp.Text = fhz.VehicleType;
             // Blink5 initialisieren
             this.BlinkTimer5 = new Timer(1000);
+            this.BlinkTimer5.SynchronizingObject = this;
             this.BlinkTimer5.Elapsed += new ElapsedEventHandler(BlinkTimer5_Elapsed);
             // Blink0 initialisieren
             this.BlinkTimer0 = new Timer(1000);
+            this.BlinkTimer0.SynchronizingObject = this;
             this.BlinkTimer0.Elapsed += new ElapsedEventHandler(BlinkTimer0_Elapsed);
             // Shows the vehicle's current status at creation, which also starts a blink timer if
             // that status is 0 or 5.
@@ -62,8 +64,8 @@ namespace ILS_Sim
         #region Methods (17) 
 
         /// <summary>
-        /// Runs on a System.Timers thread pool thread, not the UI thread; it writes
-        /// panelStatus.BackColor without Invoke. Each tick flips the panel between red and
+        /// Runs on the UI thread, because the timer's SynchronizingObject is this control; it
+        /// writes panelStatus.BackColor directly. Each tick flips the panel between red and
         /// ButtonFace, so status 0 blinks once per second per colour.
         /// </summary>
         public void BlinkTimer0_Elapsed(object sender, ElapsedEventArgs e)
