@@ -49,8 +49,10 @@ namespace ILS_Sim
             this.labelFunkrufname.Text = $"{fmsName} {_fhz.CallName}";
 
             BlinkTimer5 = new System.Timers.Timer(1000);
+            BlinkTimer5.SynchronizingObject = this;
             BlinkTimer5.Elapsed += new ElapsedEventHandler(BlinkTimer5_Elapsed);
             BlinkTimer0 = new System.Timers.Timer(1000);
+            BlinkTimer0.SynchronizingObject = this;
             BlinkTimer0.Elapsed += new ElapsedEventHandler(BlinkTimer0_Elapsed);
   
             // The first status is applied right away, so a new tile shows its colour or starts
@@ -80,8 +82,8 @@ namespace ILS_Sim
         public void BlinkTimer0_Elapsed(object sender, ElapsedEventArgs e)
         {
             // Setting Enabled to true again keeps the timer running; the colour then toggles
-            // between red and the default background once per second. The handler runs on a
-            // thread-pool thread, not the UI thread.
+            // between red and the default background once per second. The handler is marshalled
+            // to the UI thread through the timer's SynchronizingObject.
             BlinkTimer0.Enabled = true;
             if (this.BackColor != System.Drawing.Color.Red)
             {
