@@ -433,7 +433,10 @@ namespace ILS_Sim
             List<Hospital> result = new List<Hospital>();
             for (int i = 0; i < hospitals.Count(); i++) {
                 for (int u = 0; u < hospitals[i].SpecialistDepartments.Count(); u++) {
+                    if (hospitals[i].SpecialistDepartments[u].ToString().IndexOf(part, StringComparison.OrdinalIgnoreCase) != -1) {
                         result.Add(hospitals[i]);
+                        break;
+                    }
                 }
             }
             return result.ToArray();
@@ -1501,11 +1504,11 @@ namespace ILS_Sim
         }
 
         internal void handleSpeechRequest(Objects.Vehicle v) {
+            this.ResetFunkItems();
             v.Channel.ownChannel = true;
             currentChannel = v.Channel;
             // Sets the radio telegram to 'J' for the vehicle that asked to speak.
             v.Telegram = 'J';
-            this.ResetFunkItems();
             FensterInstanzen.getErfassung().UpdateCapture(v.Emergency, true);
             FensterInstanzen.getErfassung().Show();
         }
@@ -2691,13 +2694,16 @@ namespace ILS_Sim
             {
                 if (v != null && v.FmsItem != null && v.FmsItem.Selected)
                 {
-                    // Only selected vehicles are affected. Each one is expected to have a mission
-                    // process.
-                    v.EmergProcess.abort();
+                    // Only selected vehicles with a mission process are affected.
+                    if (v.EmergProcess != null) {
+                        v.EmergProcess.abort();
+                    }
                 }
                 else if (v != null && v.CompactFmsItem != null && v.CompactFmsItem.Selected)
                 {
-                    v.EmergProcess.abort();
+                    if (v.EmergProcess != null) {
+                        v.EmergProcess.abort();
+                    }
                 }
             }
         }
