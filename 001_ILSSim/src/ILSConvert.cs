@@ -20,13 +20,13 @@ namespace ILS_Sim
 			// The stems "sech" and "sieb" cover "sechzehn" and "siebzehn", e.g. "siebzehn" becomes
 			// "7zehn".
 			string[] text =
-				{"null", "eins", "ein", "zwei", "drei", "vier", "fünf", "sechs", "sech", "sieb", "sieb", "acht", "neun", "elf", "zwölf"};
+				{"null", "eins", "ein", "zwei", "drei", "vier", "fünf", "sechs", "sech", "sieben", "sieb", "acht", "neun", "elf", "zwölf"};
 			string[] zahlen =
 				{"0", "1", "1", "2", "3", "4", "5", "6", "6", "7", "7", "8", "9", "11", "12"};
 			string[] text2 =
-				{"dreißig", "vierzig", "fünfzig", "sechzig", "siebzig", "achtzig", "neunzig", "hundert"};
+				{"3ßig", "vierzig", "fünfzig", "sechzig", "siebzig", "achtzig", "neunzig", "hundert"};
 			string[] zahlen2 =
-				{"30", "40", "50", "60", "70", "80", "90", "100"};
+				{"3zig", "40", "50", "60", "70", "80", "90", "100"};
 			int xInt = -1;
 			for (int i = 0; i < text.Count(); i++)
 			{
@@ -48,7 +48,7 @@ namespace ILS_Sim
 			if (_str.IndexOf("zehn") != -1)
 			{
 				_str = _str.Replace("zehn", "");
-				_str = _str.Insert(0, "1");
+				_str = _str.Length == 0 ? "10" : _str.Insert(0, "1");
 			}
 			// "zwanzig" keeps a "zig" marker instead of "20" because no unit word covers the "2"
 			// here.
@@ -76,9 +76,9 @@ namespace ILS_Sim
 				var index = _str.IndexOf("zig");
 				var temp = _str.Substring(index -1, 1);
 				_str = _str.Remove(index - 1, 4);
-				if (_str.Length == 1)
+				if (_str.Length <= 1)
 				{
-					_str = _str.Insert(0 , temp);
+					_str = _str.Insert(0 , temp).PadRight(2, '0');
 				}
 				else
 				{
