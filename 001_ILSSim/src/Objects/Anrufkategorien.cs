@@ -69,8 +69,9 @@ namespace ILS_Sim.Objects
             // Gives 2 to 5 ring tones before the answer, about 10 to 25 seconds.
             this.beepCout = r.Next(2,6);
             this.name = _name;
-            // A new timer replaces the previous one without stopping it, so a second Call while
-            // one is ringing leaves the older timer running as well.
+            // A new timer replaces the previous one, which is stopped and released first.
+            this.callTimer.Stop();
+            this.callTimer.Dispose();
             this.callTimer = new System.Timers.Timer(5000);
             this.callTimer.Elapsed += new System.Timers.ElapsedEventHandler(CallTimer_Elapsed);
             this.callTimer.Start();
