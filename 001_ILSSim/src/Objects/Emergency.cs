@@ -426,7 +426,7 @@ namespace ILS_Sim.Objects
         {
 
             List<VehicleTypes> postRessources = new List<VehicleTypes>();
-            foreach (Patient p in Injured)
+            foreach (Patient p in Injured.Where(x => x != null))
             {
                 foreach (VehicleTypes vType in p.getNeededVehicles())
                 {
@@ -489,13 +489,13 @@ namespace ILS_Sim.Objects
                 return;
             }
             // Sorts the shared Injured array in place, so its order also changes for the call.
-            Array.Sort(Injured, Patient.CompareTo);
+            Array.Sort(Injured, (a, b) => a == null ? (b == null ? 0 : 1) : (b == null ? -1 : Patient.CompareTo(a, b)));
             Vehicle[] medVehs = getMedicalVehicles();
             // The vehicles are sorted by enum order: KTW(19) < RTW(21) < NEF(22) < RTH(24). An
             // exact match therefore comes before any substitute, for example a free KTW is picked
             // before a free RTW for a KTW need.
             Array.Sort(medVehs, Vehicle.CompareTo);
-            foreach (Patient pat in Injured)
+            foreach (Patient pat in Injured.Where(x => x != null))
             {
                 foreach (Vehicle.VehicleTypes vType in pat.getNeededVehicles())
                 {
