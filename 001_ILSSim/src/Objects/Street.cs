@@ -45,7 +45,19 @@ namespace ILS_Sim.Objects
         /// <returns>die Anzahl der definierten Schlagwörter.</returns>
         public int getActionCount()
         {
-            return this.Actions.Count;
+            if (this.ActionsString == null)
+            {
+                return 0;
+            }
+            int count = 0;
+            for (int i = 0; i < this.ActionsString.Length; i++)
+            {
+                if (i == 0 || Convert.ToInt32(this.ActionsString[i].Key) != Convert.ToInt32(this.ActionsString[i - 1].Key))
+                {
+                    count++;
+                }
+            }
+            return count;
         }
 
         /// <summary>
