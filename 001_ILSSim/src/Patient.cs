@@ -252,10 +252,12 @@ namespace ILS_Sim
         // for sorting in ascending order of life
         public static int CompareTo(Patient x, Patient y)
         {
-            if(x.Life == y.Life)
+            double xLife = x.getActualLife();
+            double yLife = y.getActualLife();
+            if(xLife == yLife)
             {
                 return 0;
-            } else if(x.Life < y.Life)
+            } else if(xLife < yLife)
             {
                 return -1;
             } else
@@ -292,15 +294,16 @@ namespace ILS_Sim
         // triage firstly by its state (dead, higher numbers have higher priority), then due to state of health
         public int getTriage()
         {
-            if (this.Life >= 80)
+            double actualLife = getActualLife();
+            if (actualLife >= 80)
             {
                 return 0;
             }
-            else if (this.Life >= 50)
+            else if (actualLife >= 50)
             {
                 return 1;
             }
-            else if (this.Life >= 0)
+            else if (actualLife >= 0)
             {
                 return 2;
             }
@@ -391,6 +394,7 @@ namespace ILS_Sim
                     Random tmpRantomizer = new Random();
 
                     this.DoctorEscordNeeded = true; /* in situation like this there is a need for an emergency doctor at this patient */
+                    this.DoctorNeeded = true;
                     this.NeededTransportVehicleType = Vehicle.VehicleTypes.RTW; /* There is a need for a vehicle transport the patient with reanimation */
                     this.HelicopterNeeded = tmpRantomizer.Next(100) <= 10; /* In (10%) cases a helicopter is needed */
                     if(this.HelicopterNeeded)
@@ -460,11 +464,11 @@ namespace ILS_Sim
                         LifeDrainModifier = 0.7;
                     }
                 }
-                else if (this.NeededTransportVehicleType == Vehicle.VehicleTypes.RTW && this.DoctorNeeded)
+                else if ((this.NeededTransportVehicleType == Vehicle.VehicleTypes.RTW && this.DoctorNeeded) || this.NeededTransportVehicleType == Vehicle.VehicleTypes.RTH)
                 {
-                    // When a doctor is needed, only an NEF turns the drain into healing. An RTW or
-                    // KTW/FR only slow it.
-                    if (this.NEF != null)
+                    // When a doctor or helicopter is needed, only an NEF or RTH turns the drain into
+                    // healing. An RTW or KTW/FR only slow it.
+                    if (this.NEF != null || this.RTH != null)
                     {
                         if (this.Status != PatientState.STATE_TREAT)
                         {
