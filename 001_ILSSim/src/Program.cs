@@ -54,9 +54,8 @@ namespace ILS_Sim
                             }
                             try
                             {
-                                // This replaces the property's default value, not the value the
-                                // user has stored.
-                                Properties.Settings.Default.Properties[setting].DefaultValue = value;
+                                // This sets the value the user has stored, so Save persists it.
+                                Properties.Settings.Default[setting] = value;
                             }
                             catch (NullReferenceException)
                             {
