@@ -161,9 +161,13 @@ namespace ILS_Sim
         /// </summary>
         public void observeRadioCall()
         {
-            // Each call creates a new timer; an earlier timer is not stopped and still fires its
-            // own Elapsed.
+            // Each call creates a new timer; an earlier timer is stopped and released first.
             this.active = true;
+            if (this.activeTimer != null)
+            {
+                this.activeTimer.Enabled = false;
+                this.activeTimer.Dispose();
+            }
             Random rand = new Random();
             // The busy period is random, 8 to 15 seconds, so several channels do not free up at
             // the same moment.
