@@ -145,14 +145,15 @@ namespace ILS_Sim
                 }
             }
 
-            // Field 20 is read only when the record has exactly 21 fields. It overwrites
-            // VehicleString from field 19, so after this only the type names remain there.
+            // Field 20 is read only when the record has exactly 21 fields. Its type names are
+            // appended to VehicleString after any vehicle ids from field 19.
             if (str.Length == 21)
             {
                 if (str[20].Length > 0)
                 {
-                    this.VehicleString = str[20].Split(splitter);
-                    foreach (string s in this.VehicleString)
+                    string[] typeNames = str[20].Split(splitter);
+                    this.VehicleString = this.VehicleString == null ? typeNames : this.VehicleString.Concat(typeNames).ToArray();
+                    foreach (string s in typeNames)
                     {
                         this.VehicleTypes.Add(Vehicle.getUpperCategory(s));
                     }
