@@ -100,6 +100,13 @@ namespace ILS_Sim
 
         private void buttonWeiter_Click(object sender, EventArgs e)
         {
+            int count = 0;
+            if (checkBoxGruppe.Checked && textBoxAnz.Text.Length > 0 && !int.TryParse(textBoxAnz.Text, out count))
+            {
+                MessageBox.Show("Bitte eine gültige Zahl eingeben.");
+                return;
+            }
+
             List<Vehicle> vehiclesTemp = new List<Vehicle>();
             foreach (DataGridViewRow row in dataGridView1.Rows)
             {
@@ -113,10 +120,11 @@ namespace ILS_Sim
             // from the action.
             action.Vehicles = vehiclesTemp;
 
-            // An empty box keeps the previous ForcesCount, and text is read even when the group
-            // call box is unticked; non-numeric text throws FormatException.
-            if (textBoxAnz.Text.Length > 0)
-                action.ForcesCount = Convert.ToInt32(textBoxAnz.Text);
+            // An empty box keeps the previous ForcesCount; an unticked group call box clears it.
+            if (!checkBoxGruppe.Checked)
+                action.ForcesCount = 0;
+            else if (textBoxAnz.Text.Length > 0)
+                action.ForcesCount = count;
 
             AddMaßnahmeAlarmierungZeiten dialogue = new AddMaßnahmeAlarmierungZeiten(this.dialogue, action, updateMethod);
             dialogue.Show();
