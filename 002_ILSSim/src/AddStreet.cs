@@ -93,7 +93,7 @@ namespace ILS_Sim
 
 		/// <summary>
 		/// A new street collects its measures in mActions until it exists, then they are copied in
-		/// here. An edited street gets its measures directly through mStreet.getActions.
+		/// here. An edited street gets its measures directly through mStreet.addAction.
 		/// </summary>
 		private void createStreet()
 		{
@@ -357,11 +357,11 @@ namespace ILS_Sim
 		/// </summary>
 		private void listViewKeyword_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			// Without an existing street, the measure list is cleared whenever the keyword
-			// selection changes. Measures held in mActions are not shown again.
-			if (listViewKeyword.SelectedItems.Count != 1 || mStreet == null)
+			// The measure list is cleared whenever the keyword selection changes. Without an
+			// existing street, the measures held in mActions are shown for the keyword.
+			listViewAction.Items.Clear();
+			if (listViewKeyword.SelectedItems.Count != 1)
 			{
-				listViewAction.Items.Clear();
 				return;
 			}
 			StichwortNeu keyword = FensterInstanzen.getEditor().getKeyword(Convert.ToInt32(listViewKeyword.SelectedItems[0].SubItems[0].Text));
@@ -369,8 +369,16 @@ namespace ILS_Sim
 			{
 				return;
 			}
-			mActions.Clear();
-			List<Action> actions = mStreet.getActions(keyword);
+			List<Action> actions;
+			if (mStreet == null)
+			{
+				mActions.TryGetValue(keyword, out actions);
+			}
+			else
+			{
+				mActions.Clear();
+				actions = mStreet.getActions(keyword);
+			}
 			if (actions == null)
 			{
 				return;
@@ -405,7 +413,7 @@ namespace ILS_Sim
 
 			List<Action> actions = null;
 			// Only a street still being created uses mActions. An edited street's measures are
-			// added to the list mStreet.getActions returns.
+			// added through mStreet.addAction, which also updates its saved pairs.
 			if (mStreet == null)
 			{
 				try
@@ -417,7 +425,8 @@ namespace ILS_Sim
 				{}
 			}else
 			{
-				actions = mStreet.getActions(keyword);
+				mStreet.addAction(keyword, action);
+				return;
 			}
 			if (actions == null)
 			{
