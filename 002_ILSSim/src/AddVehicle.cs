@@ -24,6 +24,8 @@ namespace ILS_Sim
         }
         private Vehicle mVehicle;
 
+        private bool closeOnLoad;
+
         private List<Vehicle.AdditionalLoadTypes> zusatzbeladung;
 
         public AddVehicle()
@@ -143,9 +145,8 @@ namespace ILS_Sim
             }
             try
             {
-                // In edit mode this returns before the constructor path, so RadioCallName,
-                // MarkerIcon and LeadershipWeight are not written back by EditVehicle; only the
-                // fields assigned there change.
+                // In edit mode this returns before the constructor path; only the fields
+                // assigned in EditVehicle change.
                 if (mVehicle != null)
                 {
                     this.EditVehicle();
@@ -216,29 +217,9 @@ namespace ILS_Sim
 
         private void EditVehicle()
         {
-            string[] stationString = comboBoxStation.SelectedItem.ToString().Split(seperators);
-            this.mVehicle.Station = FensterInstanzen.getEditor().getStandort(Convert.ToInt32(stationString[0]));
-            this.mVehicle.StationString = this.mVehicle.Station.Id.ToString();
-
-
-            this.mVehicle.UpperCategory = (Vehicle.VehicleTypes)comboBoxOberkategorie.SelectedIndex;
-            this.mVehicle.CallName = textBoxRufname.Text;
-            this.mVehicle.VehicleType = textBoxUnterkategorie.Text;
-            this.mVehicle.ChannelString = textBoxKanal.Text;
-            this.mVehicle.Personal = trackBarPersonal.Value;
-            this.mVehicle.FMS = checkBoxFMS.Checked;
-            this.mVehicle.GPS = checkBoxGPS.Checked;
-            this.mVehicle.Volunteer = radioButtonEhrenamtlich.Checked;
-
-            Action alarmAction = FensterInstanzen.getEditor().getMaßnahme(listViewAction.SelectedItems[0].Text);
-            this.mVehicle.AlarmAction = alarmAction;
-            this.mVehicle.AlarmActionString = alarmAction.Id.ToString();
-            this.mVehicle.Transports = trackBarTransporte.Value;
-            this.mVehicle.AdditionalLoad = this.zusatzbeladung.ToArray();
-
             // Same weekday mapping as in CreateFahrzeug, Montag = 0 to Sonntag = 6. It must stay
             // the inverse of the switch in LoadVehicleData, or shifts load under the wrong day.
-            mVehicle.OccupationTime = new Dictionary<int, Tuple<int, int>>();
+            Dictionary<int, Tuple<int, int>> occupationTime = new Dictionary<int, Tuple<int, int>>();
             foreach (ListViewItem item in listViewSchichten.Items)
             {
                 int day = -1;
@@ -268,8 +249,33 @@ namespace ILS_Sim
                         day = 6;
                         break;
                 }
-                mVehicle.OccupationTime.Add(day, time);
+                occupationTime.Add(day, time);
             }
+
+            string[] stationString = comboBoxStation.SelectedItem.ToString().Split(seperators);
+            this.mVehicle.Station = FensterInstanzen.getEditor().getStandort(Convert.ToInt32(stationString[0]));
+            this.mVehicle.StationString = this.mVehicle.Station.Id.ToString();
+
+
+            this.mVehicle.UpperCategory = (Vehicle.VehicleTypes)comboBoxOberkategorie.SelectedIndex;
+            this.mVehicle.CallName = textBoxRufname.Text;
+            this.mVehicle.VehicleType = textBoxUnterkategorie.Text;
+            this.mVehicle.ChannelString = textBoxKanal.Text;
+            this.mVehicle.Personal = trackBarPersonal.Value;
+            this.mVehicle.FMS = checkBoxFMS.Checked;
+            this.mVehicle.GPS = checkBoxGPS.Checked;
+            this.mVehicle.Volunteer = radioButtonEhrenamtlich.Checked;
+
+            Action alarmAction = FensterInstanzen.getEditor().getMaßnahme(listViewAction.SelectedItems[0].Text);
+            this.mVehicle.AlarmAction = alarmAction;
+            this.mVehicle.AlarmActionString = alarmAction.Id.ToString();
+            this.mVehicle.Transports = trackBarTransporte.Value;
+            this.mVehicle.AdditionalLoad = this.zusatzbeladung.ToArray();
+            this.mVehicle.RadioCallName = textBoxFunkrufname.Text;
+            this.mVehicle.MarkerIcon = textBoxIcon.Text;
+            this.mVehicle.LeadershipWeight = trackBarLeadershipWeight.Value;
+
+            mVehicle.OccupationTime = occupationTime;
         }
 
         private void LoadVehicleData()
@@ -277,14 +283,14 @@ namespace ILS_Sim
             this.LoadAlarmActions();
             if (mVehicle != null)
             {
-                // Close is called from inside the constructor here, before the form is shown; the
+                // The form is closed once it has loaded, not from inside the constructor; the
                 // remaining fields are still filled below.
                 if (this.mVehicle.AlarmActionString.Length > 0 && FensterInstanzen.getEditor().getMaßnahmen().Count == 0)
                 {
                     if (MessageBox.Show("Bevor Fahrzeuge bearbeitet werden können, müssen die Maßnahmen importiert worden sein!", "Fehler beim Bearbeiten", MessageBoxButtons.OK, MessageBoxIcon.Warning) == System.Windows.Forms.DialogResult.OK)
                     {
 
-                        this.Close();
+                        this.closeOnLoad = true;
                     }
                 }
 
@@ -401,6 +407,11 @@ namespace ILS_Sim
 
         private void AddVehicle_Load(object sender, EventArgs e)
         {
+            if (this.closeOnLoad)
+            {
+                this.BeginInvoke(new MethodInvoker(this.Close));
+                return;
+            }
             List<Station> stations = FensterInstanzen.getEditor().Stations;
             for (int i = 0; i < stations.Count; i++)
             {
