@@ -160,11 +160,11 @@ namespace ILS_Sim.Dialoge
 
         private void buttonRemove_Click(object sender, EventArgs e)
         {
-            if (listViewActionsAdded.SelectedItems.Count != 1)
+            if (listViewActionsAdded.SelectedItems.Count != 1 || listViewDistricts.SelectedItems.Count != 1 || listViewKeyword.SelectedItems.Count != 1)
             {
                 return;
             }
-            // Expects one locality and one keyword selected; this is not checked here.
+            // Expects one locality and one keyword selected; otherwise nothing is removed.
             District d = FensterInstanzen.getEditor().getDistrict(Convert.ToInt32(listViewDistricts.SelectedItems[0].SubItems[0].Text));
             StichwortNeu k = FensterInstanzen.getEditor().getKeyword(Convert.ToInt32(listViewKeyword.SelectedItems[0].SubItems[0].Text));
             Action m = FensterInstanzen.getEditor().getMaßnahme(Convert.ToInt32(listViewActionsAdded.SelectedItems[0].SubItems[0].Text));
