@@ -123,7 +123,11 @@ namespace ILS_Sim.Dialoge {
                 return;
             }
             District mainDistrict = FensterInstanzen.getEditor().getDistrict(Convert.ToInt32(listViewDistricts.SelectedItems[0].SubItems[0].Text));
-            District copyFromDistrict = FensterInstanzen.getEditor().getDistrict(Convert.ToInt32(comboBoxCopy.Text));
+            int copyFromId;
+            if(!int.TryParse(comboBoxCopy.Text, out copyFromId)) {
+                return;
+            }
+            District copyFromDistrict = FensterInstanzen.getEditor().getDistrict(copyFromId);
            
             if(mainDistrict == null || copyFromDistrict == null) {
                 return;
@@ -137,6 +141,7 @@ namespace ILS_Sim.Dialoge {
                 // The target's entry is removed first, so its list is replaced by the source's
                 // stations rather than merged with them.
                 assignment.Remove(mainDistrict);
+                resetStationList();
 
                 foreach(Station station in copyStations) {
                     addStation(mainDistrict, station);
