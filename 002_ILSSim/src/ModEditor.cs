@@ -628,9 +628,6 @@ namespace ILS_Sim
         {
             try
             {
-                // The flag is cleared before anything is written, so a save that returns early or
-                // fails partway still counts as saved.
-                mSaveNeeded = false;
                 // An empty path means no file has been chosen yet, for example "Save" on a package
                 // created with "Neu" and never saved under a name. Nothing is written in that
                 // case.
@@ -638,11 +635,9 @@ namespace ILS_Sim
                 {
                     return;
                 }
-                // The working folder takes the target's name without its extension and sits in the
-                // same directory. Saving to "C:\mods\town.zip" builds in "C:\mods\town", so an
-                // existing folder of that name gets these files written into it and is then
-                // deleted with all its contents.
-                String tempZipPath = Path.Combine(Path.GetDirectoryName(fileName), Path.GetFileNameWithoutExtension(fileName));
+                // The working folder takes the target's name without its extension plus a unique
+                // suffix and sits in the same directory, so it never matches an existing folder.
+                String tempZipPath = Path.Combine(Path.GetDirectoryName(fileName), Path.GetFileNameWithoutExtension(fileName) + "_" + Guid.NewGuid().ToString("N"));
                 DirectoryInfo info = Directory.CreateDirectory(tempZipPath);
                 info.Attributes = FileAttributes.Hidden;
                 // Each list is sorted with its type's own comparison before serialising, so the
@@ -695,6 +690,8 @@ namespace ILS_Sim
                 // The second argument makes the delete recursive, which is needed because the
                 // working folder holds files.
                 Directory.Delete(tempZipPath, true);
+                // The flag is cleared only once the package has been written.
+                mSaveNeeded = false;
                 
             }
             catch(UnauthorizedAccessException)
@@ -1437,15 +1434,16 @@ namespace ILS_Sim
                     pv.SetProgress((Convert.ToDouble(counter) / gesamt) * 100);
                 }
                 // Array.Sort with a key array reorders the ids along with the distances. Slots
-                // left at 0 with a null id therefore come first.
+                // left at 0 with a null id come first and are dropped.
                 Array.Sort<double, String>(routeStat, routeString);
-                this.Streets[i].HospitalString = routeString;
+                this.Streets[i].HospitalString = routeString.Where(id => id != null).ToArray();
             }
             pv.Close();
         }
 
         /// <summary>
-        /// "Neu" asks to save unsaved changes first; either way it starts an empty mod.
+        /// "Neu" asks to save unsaved changes first; it starts an empty mod unless that save wrote
+        /// nothing.
         /// </summary>
         private void neuToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -1454,8 +1452,9 @@ namespace ILS_Sim
                 if (MessageBox.Show("Es ist bereits eine Modifikation geöffnet! Möchten sie die aktuellen Änderungen speichern?", "Modifikation bereits geöffnet", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     // Saves to the path shown in the status bar. For a package never saved, that
-                    // path is empty and Save writes nothing.
+                    // path is empty, Save writes nothing and the editor keeps its data.
                     Save(toolStripStatusLabelPfad.Text);
+                    if (mSaveNeeded) { return; }
                     ResetEditor();
                     EnableEdit();
                 }
@@ -1706,6 +1705,7 @@ namespace ILS_Sim
                     if (MessageBox.Show("Es ist bereits eine Modifikation geöffnet! Möchten sie die aktuellen Änderungen speichern?", "Modifikation bereits geöffnet", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         Save(toolStripStatusLabelPfad.Text);
+                        if (mSaveNeeded) { return; }
                         ResetEditor();
                         OpenMod();
                     }
