@@ -58,8 +58,13 @@ namespace JsonDatabase
 
                 for (int j = 0; j < s_cat.Length; j++)
                 {
-                    // An element that is a plain string becomes unquoted text here, so it usually
-                    // fails to parse and falls back to the raw string below.
+                    // An element that is a plain string is kept as it is; other elements are
+                    // turned into text and parsed again.
+                    if (s_cat[j] is string)
+                    {
+                        c_objs.Add(s_cat[j]);
+                        continue;
+                    }
                     string s = s_cat[j].ToString();
                     try
                     {
