@@ -103,9 +103,27 @@ namespace ILSSim.Tests
         {
             Hauptbildschirm main = Game.Main;
             Vehicle lf = main.getVehicle(1);
+            Vehicle rtw = main.getVehicle(2);
             Emergency einsatz = null;
             Answering(DialogResult.OK, () =>
             {
+                // The fire's additional load is carried only at the street's second station.
+                Emergency first = TakeCall("Schulstraße", 1);
+                Assert.Contains(lf, first.Vehicles);
+                // A vehicle taken by hand brings its alarm action, again after the form is cleared
+                // for the next call, which leaves the first incident's time as it was.
+                Einsatzerfassung erfassung = FensterInstanzen.getErfassung();
+                erfassung.AddFahrzeug(rtw);
+                main.Auflegen();
+                DateTime time = first.Time;
+                Emergency second = TakeCall("Schulstraße", 2);
+                Assert.Equal(time, first.Time);
+                erfassung.AddFahrzeug(rtw);
+                Assert.Contains(Rows(erfassung, "listViewMaßnahmen"), row => row.Text == rtw.AlarmAction.Description);
+                main.Auflegen();
+                main.EinsatzAbschliessen(first);
+                main.EinsatzAbschliessen(second);
+
                 einsatz = TakeCall("Hauptstraße", 1);
                 Assert.Equal(new[] { lf }, einsatz.Vehicles);
                 Assert.Contains(einsatz.Item, Rows(main, "listViewDispo"));
@@ -515,8 +533,8 @@ namespace ILSSim.Tests
 
                     answer.Invoke(main, new object[] { rtw });
                     Assert.Contains("Wir benötigen hier", text.Text);
-                    // Confirmed on its channel, the request is not spoken again.
-                    rtw.Channel.ownChannel = true;
+                    // Confirmed on its channel, now the own one, the request is not spoken again.
+                    Assert.True(rtw.Channel.ownChannel);
                     rtw.Channel.Understood();
                     Assert.Equal("", text.Text);
                     Assert.Equal(4, rtw.Status);

@@ -50,6 +50,42 @@ namespace ModEditor.Tests
         }
 
         [Fact]
+        public void VehicleDialogWritesTheEditsBack()
+        {
+            Editor.Run(() =>
+            {
+                Mod.Fill();
+                Vehicle hlf = Editor.Main.Vehicles[0];
+                AddVehicle edit = new AddVehicle(hlf);
+                edit.Show();
+                Application.DoEvents();
+                Editor.Control<ListView>(edit, "listViewAction").Items[0].Selected = true;
+                Editor.Type(edit, "textBoxFunkrufname", "Florian Musterstadt 1/46-1");
+                Editor.Click(edit, "buttonHinzufügen");
+                Assert.Equal("Florian Musterstadt 1/46-1", hlf.RadioCallName);
+            });
+        }
+
+        [Fact]
+        public void StreetDialogAddsAMeasureToTheEditedStreet()
+        {
+            Editor.Run(() =>
+            {
+                Mod.Fill();
+                Street bahnhof = Editor.Main.getStrasse(2);
+                AddStreet edit = new AddStreet(bahnhof);
+                edit.Show();
+                Application.DoEvents();
+                Editor.Control<ListView>(edit, "listViewKeyword").Items[0].Selected = true;
+                Editor.Control<ComboBox>(edit, "comboBoxAction").SelectedIndex = 0;
+                Editor.Click(edit, "button4");
+                Editor.Click(edit, "buttonHinzufügen");
+                // The pairs are what is saved.
+                Assert.Equal(Editor.Main.Actions[0].Id.ToString(), bahnhof.ActionsString.Single().Value);
+            });
+        }
+
+        [Fact]
         public void StationDialogStaysOpenWhenAFieldIsEmpty()
         {
             List<string> captions = Editor.Run(() =>
