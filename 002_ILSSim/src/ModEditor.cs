@@ -1454,7 +1454,10 @@ namespace ILS_Sim
                     // Saves to the path shown in the status bar. For a package never saved, that
                     // path is empty, Save writes nothing and the editor keeps its data.
                     Save(toolStripStatusLabelPfad.Text);
-                    if (mSaveNeeded) { return; }
+                    if (mSaveNeeded)
+                    {
+                        return;
+                    }
                     ResetEditor();
                     EnableEdit();
                 }
@@ -1705,7 +1708,10 @@ namespace ILS_Sim
                     if (MessageBox.Show("Es ist bereits eine Modifikation geöffnet! Möchten sie die aktuellen Änderungen speichern?", "Modifikation bereits geöffnet", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         Save(toolStripStatusLabelPfad.Text);
-                        if (mSaveNeeded) { return; }
+                        if (mSaveNeeded)
+                        {
+                            return;
+                        }
                         ResetEditor();
                         OpenMod();
                     }
