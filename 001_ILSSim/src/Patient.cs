@@ -389,14 +389,17 @@ namespace ILS_Sim
                 /* define what is needed at first and which vehicles are able to transport */
                 if (actualLife < 20)
                 {
-                    // This branch runs again on every tick while life stays below 20, so the
-                    // helicopter draw is repeated each second.
+                    // This branch runs again on every tick while life stays below 20. The
+                    // helicopter is drawn only on the first of them; later ticks keep that draw.
                     Random tmpRantomizer = new Random();
 
+                    if (!this.DoctorEscordNeeded)
+                    {
+                        this.HelicopterNeeded = tmpRantomizer.Next(100) <= 10; /* In (10%) cases a helicopter is needed */
+                    }
                     this.DoctorEscordNeeded = true; /* in situation like this there is a need for an emergency doctor at this patient */
                     this.DoctorNeeded = true;
                     this.NeededTransportVehicleType = Vehicle.VehicleTypes.RTW; /* There is a need for a vehicle transport the patient with reanimation */
-                    this.HelicopterNeeded = tmpRantomizer.Next(100) <= 10; /* In (10%) cases a helicopter is needed */
                     if(this.HelicopterNeeded)
                     {
                         this.NeededTransportVehicleType = Vehicle.VehicleTypes.RTH;

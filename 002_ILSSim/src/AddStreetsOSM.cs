@@ -44,12 +44,13 @@ namespace ILS_Sim
             webRequest.ContentLength = bytes.LongLength;
             // Milliseconds: 240000 is four minutes.
             webRequest.Timeout = 240000;
-            using (Stream requestStream = webRequest.GetRequestStream())
-            {
-                requestStream.Write(bytes, 0, bytes.Length);
-            }
             try
             {
+                // Inside the try: an unreachable server fails here already, when connecting.
+                using (Stream requestStream = webRequest.GetRequestStream())
+                {
+                    requestStream.Write(bytes, 0, bytes.Length);
+                }
                 labelStatus.Text = "Bearbeite Anfrage...";
                 // The await resumes on the UI thread, so the label and grid can be set directly
                 // below.

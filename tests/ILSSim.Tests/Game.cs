@@ -24,7 +24,8 @@ namespace ILSSim.Tests
             "[{\"Name\":\"Hauptstraße\",\"DistrictId\":1,\"Id\":1,\"ResponsibilityString\":[\"1\",\"2\"],\"HospitalString\":[\"1\"],\"ActionsString\":[{\"Key\":\"1\",\"Value\":\"1\"},{\"Key\":\"2\",\"Value\":\"2\"}]}," +
             "{\"Name\":\"Bahnhofstraße\",\"DistrictId\":1,\"Id\":2,\"ResponsibilityString\":[\"1\"],\"HospitalString\":[\"1\"],\"ActionsString\":[]}," +
             "{\"Name\":\"Gartenweg\",\"DistrictId\":2,\"Id\":3,\"ResponsibilityString\":[\"2\"],\"HospitalString\":[],\"ActionsString\":null}," +
-            "{\"Name\":\"Schulstraße\",\"DistrictId\":2,\"Id\":4,\"ResponsibilityString\":[\"2\",\"1\"],\"HospitalString\":[\"1\"],\"ActionsString\":[{\"Key\":\"2\",\"Value\":\"2\"}]}],\n" +
+            "{\"Name\":\"Schulstraße\",\"DistrictId\":2,\"Id\":4,\"ResponsibilityString\":[\"2\",\"1\"],\"HospitalString\":[\"1\"],\"ActionsString\":[{\"Key\":\"2\",\"Value\":\"2\"}]}," +
+            "{\"Name\":\"Schulweg\",\"DistrictId\":2,\"Id\":5,\"ResponsibilityString\":[\"2\"],\"HospitalString\":[],\"ActionsString\":null}],\n" +
             "[{\"Id\":1,\"StreetID\":\"1\",\"Type\":\"Feuerwache\",\"Name\":\"Feuerwache Musterstadt\",\"Number\":\"10\",\"SourroundingString\":[\"2\"],\"MarkerColor\":\"red\",\"lat\":49.003,\"lng\":11.001}," +
             "{\"Id\":2,\"StreetID\":\"4\",\"Type\":\"Rettungswache\",\"Name\":\"Rettungswache Neustadt\",\"Number\":\"5\",\"SourroundingString\":[\"1\"],\"MarkerColor\":\"blue\",\"lat\":48.995,\"lng\":11.015}],\n" +
             "[{\"LeadershipWeight\":1,\"AlarmActionString\":\"1\",\"ChannelString\":\"Kanal 1\",\"MarkerIcon\":null,\"OccupationTime\":{\"0\":{\"Item1\":7,\"Item2\":17}},\"Personal\":9,\"GPS\":false,\"Transports\":0,\"CallName\":\"1-43-1\",\"RadioCallName\":\"Florian Musterstadt\",\"StationString\":\"1\",\"VehicleType\":\"LF 20\",\"ID\":1,\"FMS\":true,\"UpperCategoryString\":\"LF\",\"Volunteer\":false,\"AdditionalLoad\":[49],\"StationInternAAOIndex\":0}," +

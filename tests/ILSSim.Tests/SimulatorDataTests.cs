@@ -82,6 +82,16 @@ namespace ILSSim.Tests
             Assert.Equal("0123", call.PhoneNumber.Split(' ')[0]);
             Assert.Equal(call.Szenario.Patienten.Length, call.Verletzte.Length);
             Assert.False(string.IsNullOrEmpty(call.Name));
+
+            // Below 20 the helicopter is drawn once; the ticks after keep what the patient needs.
+            Patient critical = new Patient(new SzenarioPatient { Life = 10, Gender = "m" });
+            MethodInfo tick = typeof(Patient).GetMethod("checkHealth", BindingFlags.NonPublic | BindingFlags.Instance);
+            Assert.Single(Enumerable.Range(0, 300).Select(i =>
+            {
+                System.Threading.Thread.Sleep(2);
+                tick.Invoke(critical, null);
+                return critical.getNeededVehicles().Contains(Vehicle.VehicleTypes.RTH);
+            }).Distinct());
         }
 
         [Fact]

@@ -416,6 +416,24 @@ namespace ILSSim.Tests
                 Assert.Equal("1", einsatz.Location.Number);
                 Assert.Equal(new[] { "Rathaus Musterstadt", "Hauptstraße", "1" }, new[] { "textBoxObjekt", "textBoxStrasse", "textBoxHnr" }.Select(t => Find<TextBox>(erfassung, t).Text));
                 Assert.True(search.IsDisposed);
+
+                // The street search sorted by name descending takes the double-clicked row's
+                // street; a double-click below the rows takes nothing.
+                TextBox strasse = Find<TextBox>(erfassung, "textBoxStrasse");
+                strasse.Text = "Schul";
+                typeof(Einsatzerfassung).GetMethod("textBoxStrasse_KeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(erfassung, new object[] { strasse, new KeyPressEventArgs('\r') });
+                search = Application.OpenForms.OfType<SearchDialogue>().Single();
+                ListView results = Find<ListView>(search, "listViewResult");
+                MethodInfo columnClick = typeof(SearchDialogue).GetMethod("listViewResult_ColumnClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                columnClick.Invoke(search, new object[] { results, new ColumnClickEventArgs(0) });
+                columnClick.Invoke(search, new object[] { results, new ColumnClickEventArgs(0) });
+                Assert.Equal(new[] { "Schulweg", "Schulstraße" }, results.Items.Cast<ListViewItem>().Select(r => r.Text));
+                MethodInfo doubleClick = typeof(SearchDialogue).GetMethod("listViewResult_MouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                doubleClick.Invoke(search, new object[] { results, new MouseEventArgs(MouseButtons.Left, 2, 5, results.ClientSize.Height - 5, 0) });
+                Assert.False(search.IsDisposed);
+                System.Drawing.Rectangle first = results.Items[0].Bounds;
+                doubleClick.Invoke(search, new object[] { results, new MouseEventArgs(MouseButtons.Left, 2, first.X + 5, first.Y + first.Height / 2, 0) });
+                Assert.Same(main.getStrasse("Schulweg", "Neustadt"), einsatz.Location.Street);
                 main.EinsatzAbschliessen(einsatz);
             });
         }

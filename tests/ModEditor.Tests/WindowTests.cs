@@ -86,6 +86,29 @@ namespace ModEditor.Tests
         }
 
         [Fact]
+        public void OsmImportReportsAServerOutOfReach()
+        {
+            System.Net.IWebProxy proxy = System.Net.WebRequest.DefaultWebProxy;
+            var captions = Editor.Run(() =>
+            {
+                AddStreetsOSM osm = new AddStreetsOSM();
+                Editor.Type(osm, "textBoxSearch", "Musterstadt");
+                // Nothing listens on port 1 of this machine.
+                System.Net.WebRequest.DefaultWebProxy = new System.Net.WebProxy("http://127.0.0.1:1");
+                try
+                {
+                    Editor.Click(osm, "buttonImport");
+                }
+                finally
+                {
+                    System.Net.WebRequest.DefaultWebProxy = proxy;
+                }
+                Assert.Equal("Fehlerhafte Anfrage", Editor.Control<Label>(osm, "labelStatus").Text);
+            });
+            Assert.Equal(new[] { "Fehlermeldung" }, captions);
+        }
+
+        [Fact]
         public void StationDialogStaysOpenWhenAFieldIsEmpty()
         {
             List<string> captions = Editor.Run(() =>

@@ -23,8 +23,8 @@ namespace ILS_Sim.Dialogues
         private string part;
         private ListViewColumnSorter lvwColumnSorter;
         /// <summary>
-        /// Current results as Street (id 0, 1) or POI (id 2) objects. Rows are added in buffer
-        /// order, and the selection handlers read buffer at the row's Index.
+        /// Current results as Street (id 0, 1) or POI (id 2, 3) objects. Each row holds its object
+        /// in Tag, which the selection handlers read, so a sorted list takes the chosen row's object.
         /// </summary>
         private object[] buffer;
         /// <summary>
@@ -151,6 +151,7 @@ namespace ILS_Sim.Dialogues
                     poi.Street.District.ZIP,
                     poi.Street.District.Name
                 });
+                item.Tag = poi;
                 listViewResult.Items.Add(item);
             }
         }
@@ -191,6 +192,7 @@ namespace ILS_Sim.Dialogues
                     item.District.Municipality,
                     item.District.County
                 });
+                listViewItem.Tag = item;
                 listViewResult.Items.Add(listViewItem);
             }
         }
@@ -241,16 +243,16 @@ namespace ILS_Sim.Dialogues
                 ListViewItem listViewItem = listViewResult.Items[0];
                 if(id == 0)
                 {
-                    FensterInstanzen.getErfassung().SetEinsatzort((Street)buffer[listViewItem.Index]);
+                    FensterInstanzen.getErfassung().SetEinsatzort((Street)listViewItem.Tag);
                 }else if (id == 1)
                 {
-                    FensterInstanzen.getErfassung().SetTargetAddress((Street)buffer[listViewItem.Index]);
+                    FensterInstanzen.getErfassung().SetTargetAddress((Street)listViewItem.Tag);
                 }else if (id == 2)
                 {
-                    FensterInstanzen.getErfassung().SetTargetPOI((POI)buffer[listViewItem.Index]);
+                    FensterInstanzen.getErfassung().SetTargetPOI((POI)listViewItem.Tag);
                 }else if (id == 3)
                 {
-                    FensterInstanzen.getErfassung().SetEinsatzPOI((POI)buffer[listViewItem.Index]);
+                    FensterInstanzen.getErfassung().SetEinsatzPOI((POI)listViewItem.Tag);
                 }
                 Close();
             }
@@ -259,21 +261,26 @@ namespace ILS_Sim.Dialogues
         private void listViewResult_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             ListViewItem item = listViewResult.HitTest(e.X, e.Y).Item;
+            // A double-click below the rows hits no row and takes nothing over.
+            if (item == null)
+            {
+                return;
+            }
             if (id == 0)
             {
-                FensterInstanzen.getErfassung().SetEinsatzort((Street)buffer[item.Index]);
+                FensterInstanzen.getErfassung().SetEinsatzort((Street)item.Tag);
             }
             if (id == 1)
             {
-                FensterInstanzen.getErfassung().SetTargetAddress((Street)buffer[item.Index]);
+                FensterInstanzen.getErfassung().SetTargetAddress((Street)item.Tag);
             }
             else if (id == 2)
             {
-                FensterInstanzen.getErfassung().SetTargetPOI((POI)buffer[item.Index]);
+                FensterInstanzen.getErfassung().SetTargetPOI((POI)item.Tag);
             }
             else if (id == 3)
             {
-                FensterInstanzen.getErfassung().SetEinsatzPOI((POI)buffer[item.Index]);
+                FensterInstanzen.getErfassung().SetEinsatzPOI((POI)item.Tag);
             }
 
             Close();
@@ -301,19 +308,19 @@ namespace ILS_Sim.Dialogues
                             ListViewItem item = listViewResult.SelectedItems[0];
                             if (id == 0)
                             {
-                                FensterInstanzen.getErfassung().SetEinsatzort((Street)buffer[item.Index]);
+                                FensterInstanzen.getErfassung().SetEinsatzort((Street)item.Tag);
                             }
                             if (id == 1)
                             {
-                                FensterInstanzen.getErfassung().SetTargetAddress((Street)buffer[item.Index]);
+                                FensterInstanzen.getErfassung().SetTargetAddress((Street)item.Tag);
                             }
                             else if (id == 2)
                             {
-                                FensterInstanzen.getErfassung().SetTargetPOI((POI)buffer[item.Index]);
+                                FensterInstanzen.getErfassung().SetTargetPOI((POI)item.Tag);
                             }
                             else if (id == 3)
                             {
-                                FensterInstanzen.getErfassung().SetEinsatzPOI((POI)buffer[item.Index]);
+                                FensterInstanzen.getErfassung().SetEinsatzPOI((POI)item.Tag);
                             }
                             Close();
                         }
